@@ -123,7 +123,7 @@ namespace AmazonSh.クラス
 				   mColumnsNewRow("Music", "ASIN", "70", "Left", "false", "@ASIN", "false");
 				   mColumnsNewRow("Music", "発送状況", "100", "Left", "false", "@発送状況", "false");
 				   mColumnsNewRow("Music", "LargeImage_URL", "0", "Left", "false", "@LargeImage_URL", "false");
-				   mColumnsNewRow("Music", "MediumImage_URL", "0", "Left", "false", "@", "false");
+				   mColumnsNewRow("Music", "MediumImage_URL", "0", "Left", "false", "@MediumImage_URL", "false");
 				   mColumnsNewRow("Music", "SmallImage_URL", "0", "Left", "false", "@SmallImage_URL", "false");
 				   mColumnsNewRow("Music", "DetailPageURL", "0", "Left", "false", "@DetailPageURL", "false");
 
@@ -319,7 +319,6 @@ namespace AmazonSh.クラス
 				   mColumnsNewRow("Bookmark", "タイトル", "200", "Left", "false", "@タイトル", "true");
 				   mColumnsNewRow("Bookmark", "登録日", "90", "Left", "false", "@登録日", "false");
 				   mColumnsNewRow("Bookmark", "メモ", "40", "Left", "false", "@メモ", "false");
-				   mColumnsNewRow("Bookmark", "種別", "50", "Left", "false", "@種別", "false");
 				   mColumnsNewRow("Bookmark", "新品価格", "70", "Right", "C0", "@新品価格", "false");
 				   mColumnsNewRow("Bookmark", "中古価格", "70", "Right", "C0", "@中古価格", "false");
 				   mColumnsNewRow("Bookmark", "中古数", "60", "Right", "N0", "@中古数", "false");
@@ -757,7 +756,7 @@ namespace AmazonSh.クラス
 
 			   string[] lstrReturn;
 			   string lstrSettingPath = System.Windows.Forms.Application.StartupPath + "\\xml";
-			   string lstrSettingFileName = lstrSettingPath + "\\SKeyword.xml";
+			   string lstrSettingFileName = lstrSettingPath + (pKey == "Nodekey" ? "\\NKeyword.xml" : "\\SKeyword.xml");
 			   if (System.IO.File.Exists(lstrSettingFileName))
 			   {
 				   gDTKeyword.ReadXml(lstrSettingFileName);
@@ -798,6 +797,8 @@ namespace AmazonSh.クラス
 		   }
 		   public void mLogTextWrite(string plines)
 		   {
+			   //エラーログ(プログラムフォルダのlog.txt)に1行追記する
+			   System.IO.File.AppendAllText(System.Windows.Forms.Application.StartupPath + "\\log.txt", plines + Environment.NewLine);
 		   }
 	   }
 }
