@@ -1110,8 +1110,7 @@ namespace AmazonSh.クラス
 
 
                     newrow["タイトル"] = mTitle(pItemAttributes);
-                    // This table fills 種別 from Binding, whereas the other tables use ProductGroup.
-                    newrow["種別"] = mBinding(pItemAttributes);
+                    newrow["種別"] = mProductGroup(pItemAttributes);
 
                     newrow["新品価格"] = gNewPriceAmount;
                     newrow["中古価格"] = gUsedPriceAmount;
@@ -2054,8 +2053,8 @@ namespace AmazonSh.クラス
             }
 
             /// <summary>
-            /// The result holds only the RunningTime Units text, or is empty when RunningTime is
-            /// absent.
+            /// The result is the RunningTime number followed by its Units text, e.g. "117分", or is
+            /// empty when RunningTime is absent.
             /// </summary>
             private string mRunningTime(ItemAttributes pItemAttributes)
             {
@@ -2069,6 +2068,7 @@ namespace AmazonSh.クラス
                     {
                         try
                         {
+                            value2 = pItemAttributes.RunningTime.Value.ToString();
                             if (pItemAttributes.RunningTime.Units != null)
                             {
                                 value3 = pItemAttributes.RunningTime.Units;

@@ -12,8 +12,8 @@ namespace AmazonSh.クラス {
         private string gAssociateTag = "sampletag-22"; // ← 変更してください。
         /// <summary>
         /// The gXxx fields carry one item's values from mHeader, mImageSet and mOffer to
-        /// mItemAttributes. They are never reset per item, so an item without images or offers
-        /// keeps the previous item's values.
+        /// mItemAttributes. mImageSet and mOffer reset theirs per item, so an item without images
+        /// or offers gets empty images, zero prices and empty availability.
         /// </summary>
         private string gASIN = String.Empty;              // 0
         private string gDetailPageURL = String.Empty;     // 1
@@ -152,6 +152,7 @@ namespace AmazonSh.クラス {
 
         // ItemImage
         private void mImageSet(amazon.Item item) {
+            gLargeImage_URL = gMediumImage_URL = gSmallImage_URL = String.Empty;
             try {
                 // Only image sets with Category "primary" are used; if several exist, the last one
                 // wins.
@@ -182,6 +183,8 @@ namespace AmazonSh.クラス {
 
         // 価格情報
         private void mOffer(amazon.Item item) {
+            gNewPriceAmount = gUsedPriceAmount = gTotalNew = gTotalUsed = 0;
+            gAvailability = String.Empty;
             try {
                 // Offers supplies the new price and availability; OfferSummary supplies the lowest
                 // used price and counts.
