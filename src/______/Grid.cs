@@ -756,8 +756,8 @@ namespace AmazonSh.コントロール
             else
             {
                 // A width that is not a whole number throws here. An empty width falls back to
-                // 100.
-                lReturn.Width = int.Parse(pWidth);
+                // 100, and a width under the minimum (the "0" columns) is raised to it.
+                lReturn.Width = Math.Max(int.Parse(pWidth), lReturn.MinimumWidth);
             }
 
 
@@ -801,7 +801,7 @@ namespace AmazonSh.コントロール
             }
             else
             {
-                lReturn.Width = int.Parse(pWidth);
+                lReturn.Width = Math.Max(int.Parse(pWidth), lReturn.MinimumWidth);
             }
             if (pLeftRight == "Left")
             {
@@ -897,15 +897,15 @@ namespace AmazonSh.コントロール
 		private void mItemDs設定(AmazonSh.データセット.ItemDataSet pParmDs)
 		{
             mParmDsToItemDs(pParmDs);
+            // gSearchIndex is replaced by the normalized name on every call (次へ hands in the raw
+            // SearchIndex too), so the column layout loaded here and saved at close use the same key.
+            string lSearchIndex = string.Empty;
+            string lDataMember = this.mDataMemberGet(gSearchIndex, out lSearchIndex);
+            gSearchIndex = lSearchIndex;
             // The binding and column layout are rebuilt only on a new search. Other calls just
             // append rows to the already bound tables.
             if (gFirstNext == "検索")
             {
-                string lSearchIndex = string.Empty;
-                string lDataMember = this.mDataMemberGet(gSearchIndex, out lSearchIndex);
-                // gSearchIndex is replaced by the normalized name, so the column layout loaded
-                // here and saved at close use the same key.
-                gSearchIndex = lSearchIndex;
                 mDataGridViewColumnsAdd(gSearchIndex);
                 bindingSource1.DataSource = gItemDs;
                 bindingSource1.DataMember = lDataMember;

@@ -963,9 +963,8 @@ namespace AmazonSh.コントロール
             ISR.Title = mUTF8Encoding変換(this.textBox_Software_タイトル.Text);
             ISR.Brand = mUTF8Encoding変換(this.textBox_Software_ブランド.Text);
 
-            // Software uses "price" with "releasedate". Position 5 sends "releasedate" and
-            // position 6 sends "-releasedate", the reverse of Electronics, so the two boxes' item
-            // orders are not interchangeable.
+            // Software uses "price" with "releasedate". Position 5 sends "-releasedate" (newest
+            // first) and position 6 sends "releasedate", as in Electronics.
             switch (this.comboBox_Software_並び順.SelectedIndex)
             {
                 case 0://売れ筋順（売れた順）
@@ -984,10 +983,10 @@ namespace AmazonSh.コントロール
                     ISR.Sort = "-titlerank";
                     break;
                 case 5://新着順（発売日）
-                    ISR.Sort = "releasedate";
-                    break;
-                case 6://発売日
                     ISR.Sort = "-releasedate";
+                    break;
+                case 6://発売日(古い順)
+                    ISR.Sort = "releasedate";
                     break;
             }
 
