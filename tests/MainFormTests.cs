@@ -42,7 +42,7 @@ namespace AmazonSh.Tests
         }
 
         [Fact]
-        public void KeywordSearchFillsTheGridAndTotalsAndNextAppends()
+        public void KeywordSearchFillsTheGridAndTotalsNextAppendsAndCloseSaves()
         {
             new Setting().mAllInitialize();
             ProgramFolder.SetSetting("PageCount", "1");
@@ -58,6 +58,8 @@ namespace AmazonSh.Tests
             UI.Click(lMain, "button_次へ");
             Assert.Equal(12, lRows.Count);
             lMain.Close();
+            Assert.Contains("文庫", new Setting().mKeywordXmlRead("Books"));
+            Assert.True(System.IO.File.Exists(ProgramFolder.Path("xml/Bookmark.xml")));
         }
     }
 }

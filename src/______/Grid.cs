@@ -909,6 +909,10 @@ namespace AmazonSh.コントロール
                 mDataGridViewColumnsAdd(gSearchIndex);
                 bindingSource1.DataSource = gItemDs;
                 bindingSource1.DataMember = lDataMember;
+                // The grid is bound again so that the new columns find their DataPropertyName in
+                // the new list (Mono resolves them only when DataSource is set).
+                dataGridView1.DataSource = null;
+                dataGridView1.DataSource = bindingSource1;
 
 			}
             toolStripTextBox_取得件数.Text = bindingSource1.Count.ToString();
