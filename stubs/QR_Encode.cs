@@ -21,8 +21,9 @@ namespace QR_Encode_Class
             using (QRCodeGenerator lGenerator = new QRCodeGenerator())
             using (QRCodeData lData = lGenerator.CreateQrCode(pStr, (QRCodeGenerator.ECCLevel)pCorrectionlevel,
                        false, false, QRCodeGenerator.EciMode.Default, pSizeType == 0 ? -1 : pSizeType))
-            using (QRCode lQRCode = new QRCode(lData))
-            using (Bitmap lQR = lQRCode.GetGraphic(pPixelPerPixel, Color.Black, Color.White, false))
+            // QRCode.GetGraphic は Mono の libgdiplus で崩れるので、PNG のバイト列から描く
+            using (Bitmap lQR = new Bitmap(new System.IO.MemoryStream(new PngByteQRCode(lData).GetGraphic(
+                       pPixelPerPixel, new byte[] { 0, 0, 0 }, new byte[] { 255, 255, 255 }, false))))
             using (Bitmap lOut = new Bitmap(lQR.Width + pMarginX * 2, lQR.Height + pMarginY * 2))
             using (Graphics lGraphics = Graphics.FromImage(lOut))
             {

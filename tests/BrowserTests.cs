@@ -63,6 +63,14 @@ namespace AmazonSh.Tests
             Assert.Contains("src=\"" + lRow["ASIN"] + "_QR.gif\"", lPage);
             byte[] lQR = File.ReadAllBytes(ProgramFolder.Path("temp/" + lRow["ASIN"] + "_QR.gif"));
             Assert.Equal("GIF", System.Text.Encoding.ASCII.GetString(lQR, 0, 3));
+            // The top-left finder pattern just inside the 10-dot margin (QrSize 1: one dot a module).
+            using (var lImage = new System.Drawing.Bitmap(new MemoryStream(lQR)))
+            {
+                foreach (var (lAt, lDark) in new[] { (10, true), (11, false), (13, true), (16, true), (17, false) })
+                {
+                    Assert.Equal(lDark, lImage.GetPixel(lAt, lAt).GetBrightness() < 0.5f);
+                }
+            }
         }
 
         [Fact]
