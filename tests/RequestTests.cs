@@ -30,6 +30,9 @@ namespace AmazonSh.Tests
             Assert.Equal(0, lDs.DT_Music.Count);
             Assert.Equal(1, lDs.DT_TotalPages.Count);
             Assert.Equal(lDs.DT_Books.Count.ToString(), lDs.DT_TotalPages[0].TotalResults);
+
+            var lDvd = Search(new ItemSearchRequest { SearchIndex = "DVD", Keywords = HttpUtility.UrlEncode("風の谷") }, 1, 2);
+            Assert.Equal("117分", lDvd.DT_Video[0].時間);
         }
 
         [Fact]
@@ -82,6 +85,8 @@ namespace AmazonSh.Tests
             var lDs = new ReqSimilarityLookup().mISimilarityLookup("4100000002");
             Assert.True(lDs.DT_Similarity.Count > 0);
             Assert.DoesNotContain(lDs.DT_Similarity.Cast<ItemDataSet.DT_SimilarityRow>(), r => r.ASIN == "4100000002");
+            // An item without images, after items that have them.
+            Assert.Equal("", lDs.DT_Similarity.Cast<ItemDataSet.DT_SimilarityRow>().Single(r => r.ASIN == "4100000005").LargeImage_URL);
         }
 
         [Fact]

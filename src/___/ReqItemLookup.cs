@@ -274,10 +274,13 @@ namespace AmazonSh.クラス
                         newrow["コンディション"] = objOffer.OfferAttributes.ConditionNote;
                     }
 
-                    if (objOffer.OfferListing != null)
+                    if (objOffer.OfferListing != null && objOffer.OfferListing.Length > 0)
                     {
                         int lAmount = 0;
-                        int.TryParse(objOffer.OfferListing[0].Price.Amount, out lAmount);
+                        if (objOffer.OfferListing[0].Price != null)
+                        {
+                            int.TryParse(objOffer.OfferListing[0].Price.Amount, out lAmount);
+                        }
 
                         newrow["金額"] = lAmount;
                         newrow["発送状況"] = objOffer.OfferListing[0].Availability;

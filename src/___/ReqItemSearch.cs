@@ -1348,12 +1348,10 @@ namespace AmazonSh.クラス
                     {
                         foreach (Offer objOffer in offerArray)
                         {
-                            if (objOffer.OfferListing != null)
+                            if (objOffer.OfferListing != null && objOffer.OfferListing.Length > 0)
                             {
-                                // OfferListing is indexed at 0 without a length check. An empty
-                                // array throws, which is logged, and the method returns whatever
-                                // value it had so far.
-                                if (objOffer.OfferListing[0].Price.Amount != null)
+                                // Only OfferListing[0] is read; a listing without Price gives no price.
+                                if (objOffer.OfferListing[0].Price != null && objOffer.OfferListing[0].Price.Amount != null)
                                 {
                                     string value2 = objOffer.OfferListing[0].Price.Amount;
 
@@ -1392,7 +1390,7 @@ namespace AmazonSh.クラス
                     {
                         foreach (Offer objOffer in offerArray)
                         {
-                            if (objOffer.OfferListing != null)
+                            if (objOffer.OfferListing != null && objOffer.OfferListing.Length > 0)
                             {
                                 if (objOffer.OfferListing[0].Availability != null)
                                 {

@@ -410,11 +410,10 @@ namespace AmazonSh.クラス {
             amazon.Offer[] mOfferArray = _Offers.Offer;
             if (mOfferArray != null) {
                 foreach (var mOffer in mOfferArray) {
-                    if (mOffer.OfferListing != null) {
-                        // Only OfferListing[0] is read, and Price is not null-checked before
-                        // Amount.
+                    if (mOffer.OfferListing != null && mOffer.OfferListing.Length > 0) {
+                        // Only OfferListing[0] is read; a listing without Price gives no price.
                         if (mOffer.OfferListing[0].Availability != null) {
-                            if (mOffer.OfferListing[0].Price.Amount != null) {
+                            if (mOffer.OfferListing[0].Price != null && mOffer.OfferListing[0].Price.Amount != null) {
                                 string pAmount = mOffer.OfferListing[0].Price.Amount;
                                 try {
                                     pPrice = Int32.Parse(pAmount);
@@ -438,7 +437,7 @@ namespace AmazonSh.クラス {
             amazon.Offer[] mOfferArray = _Offers.Offer;
             if (mOfferArray != null) {
                 foreach (var mOffer in mOfferArray) {
-                    if (mOffer.OfferListing != null) {
+                    if (mOffer.OfferListing != null && mOffer.OfferListing.Length > 0) {
                         if (mOffer.OfferListing[0].Availability != null) {
                             pValue = mOffer.OfferListing[0].Availability;
                         }

@@ -466,7 +466,7 @@ namespace AmazonSh.クラス
 						   // Review titles are never saved as links. In every other grid, a column
 						   // bound to タイトル or ニックネーム becomes the link column, matching the "true"
 						   // flags in the defaults.
-						   if (pSearchIndex != "CustomerReviews")
+						   if (pSearchIndex != "CustomerReviews" && pSearchIndex != "EditorialReview")
 						   {
 							   // The link test uses DataPropertyName, while the header text and
 							   // the "@" stylesheet name come from HeaderText. Renaming a header
