@@ -1,6 +1,7 @@
 using System.Data;
 using System.IO;
 using System.Net;
+using System.Reflection;
 using System.Web;
 using System.Windows.Forms;
 using AmazonSh.amazon;
@@ -122,6 +123,20 @@ namespace AmazonSh.Tests
 
             Browser lNext = NewBrowser();
             Assert.Equal("ブックマーク(1)", Title(lNext, 7));
+        }
+
+        [Fact]
+        public void PageEventsReachNoHandlerWithoutThrowing()
+        {
+            // As the web engine reports progress (Mono's WebBrowser raises none, and has no Document for a finished page).
+            var lWeb = UI.Field<WebBrowser>(new Browserブラウズ(), "webBrowser1");
+            typeof(WebBrowser).GetMethod("OnProgressChanged", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(lWeb, new object[] { new WebBrowserProgressChangedEventArgs(1, 2) });
+
+            // The browse tab raising its events in a Browser that no window has subscribed to.
+            var lChild = UI.Field<Browserブラウズ>(NewBrowser(), "browserブラウズ1");
+            UI.Field<System.EventHandler>(lChild, "aStatusTextChanged")(lChild, System.EventArgs.Empty);
+            UI.Field<System.EventHandler>(lChild, "aDocumentCompleted")(lChild, System.EventArgs.Empty);
         }
 
         [Fact]

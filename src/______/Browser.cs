@@ -373,14 +373,20 @@ namespace AmazonSh.コントロール
             // Get_WebDocumentTitle see the page that just completed.
             gURL = browserブラウズ1.Get_URL;
             gWebDocumentTitle = browserブラウズ1.Get_WebDocumentTitle;
-            this.ax(sender, e);
+            if (this.ax != null)
+            {
+                this.ax(sender, e);
+            }
         }
 
         private void browserブラウズ1_aStatusTextChanged(object sender, System.EventArgs e)
         {
             // Cached before raising, for the same reason as the document title and URL.
             gStatusText = browserブラウズ1.Get_StatusText;
-            this.ay(sender, e);
+            if (this.ay != null)
+            {
+                this.ay(sender, e);
+            }
         }
 
         private void browserブックマーク1_aRowsCount(object sender, System.EventArgs e)
@@ -775,6 +781,8 @@ namespace AmazonSh.コントロール
                     tabControl1.SelectedIndex = 3;
                 }
             }
+
+            gReqForm.Dispose();
         }
         #endregion
     }

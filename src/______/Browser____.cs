@@ -159,18 +159,20 @@ namespace AmazonSh.コントロール
 				gWebDocumentTitle = webBrowser1.DocumentTitle;
 				gURL = webBrowser1.Document.Url.AbsoluteUri;
 
-				// Raising with no subscriber throws a NullReferenceException, so the host must
-				// attach a handler before any page loads.
-				aDocumentCompleted(sender, e);
+				// Raised only when the host has attached a handler.
+				if (aDocumentCompleted != null) {
+					aDocumentCompleted(sender, e);
+				}
 			}
 		}
 		private void webBrowser1_ProgressChanged(object sender, System.Windows.Forms.WebBrowserProgressChangedEventArgs e)
 		{
 			gStatusText = webBrowser1.StatusText;
 
-			// Raised on every progress step with no null check, so a handler must be attached
-			// before navigating.
-			aStatusTextChanged(sender, e);
+			// Raised on every progress step when the host has attached a handler.
+			if (aStatusTextChanged != null) {
+				aStatusTextChanged(sender, e);
+			}
 		}
 
 #endregion
