@@ -2508,13 +2508,13 @@ namespace AmazonSh.データセット {
             
             private global::System.Data.DataColumn columnSmallImage_URL;
             
-            private DT_ElectronicsRowChangeEventHandler df;
+            private DT_ElectronicsRowChangeEventHandler dtElectronicsRowChanging;
             
-            private DT_ElectronicsRowChangeEventHandler dg;
+            private DT_ElectronicsRowChangeEventHandler dtElectronicsRowChanged;
             
-            private DT_ElectronicsRowChangeEventHandler dh;
+            private DT_ElectronicsRowChangeEventHandler dtElectronicsRowDeleting;
             
-            private DT_ElectronicsRowChangeEventHandler di;
+            private DT_ElectronicsRowChangeEventHandler dtElectronicsRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public DT_ElectronicsDataTable() {
@@ -2667,37 +2667,37 @@ namespace AmazonSh.データセット {
             
             public event DT_ElectronicsRowChangeEventHandler DT_ElectronicsRowChanging {
                 add {
-                    this.df += value;
+                    this.dtElectronicsRowChanging += value;
                 }
                 remove {
-                    this.df -= value;
+                    this.dtElectronicsRowChanging -= value;
                 }
             }
             
             public event DT_ElectronicsRowChangeEventHandler DT_ElectronicsRowChanged {
                 add {
-                    this.dg += value;
+                    this.dtElectronicsRowChanged += value;
                 }
                 remove {
-                    this.dg -= value;
+                    this.dtElectronicsRowChanged -= value;
                 }
             }
             
             public event DT_ElectronicsRowChangeEventHandler DT_ElectronicsRowDeleting {
                 add {
-                    this.dh += value;
+                    this.dtElectronicsRowDeleting += value;
                 }
                 remove {
-                    this.dh -= value;
+                    this.dtElectronicsRowDeleting -= value;
                 }
             }
             
             public event DT_ElectronicsRowChangeEventHandler DT_ElectronicsRowDeleted {
                 add {
-                    this.di += value;
+                    this.dtElectronicsRowDeleted += value;
                 }
                 remove {
-                    this.di -= value;
+                    this.dtElectronicsRowDeleted -= value;
                 }
             }
             
@@ -2831,32 +2831,32 @@ namespace AmazonSh.データセット {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dp != null)) {
-                    this.dp(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
+                if ((this.dtKitchenRowChanged != null)) {
+                    this.dtKitchenRowChanged(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dn != null)) {
-                    this.dn(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
+                if ((this.dtKitchenRowChanging != null)) {
+                    this.dtKitchenRowChanging(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dr != null)) {
-                    this.dr(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
+                if ((this.dtKitchenRowDeleted != null)) {
+                    this.dtKitchenRowDeleted(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dq != null)) {
-                    this.dq(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
+                if ((this.dtKitchenRowDeleting != null)) {
+                    this.dtKitchenRowDeleting(this, new DT_KitchenRowChangeEvent(((DT_KitchenRow)(e.Row)), e.Action));
                 }
             }
             
@@ -3241,13 +3241,13 @@ namespace AmazonSh.データセット {
             
             private global::System.Data.DataColumn columnSmallImage_URL;
             
-            private DT_SoftwareRowChangeEventHandler dw;
+            private DT_SoftwareRowChangeEventHandler dtSoftwareRowChanging;
             
-            private DT_SoftwareRowChangeEventHandler dx;
+            private DT_SoftwareRowChangeEventHandler dtSoftwareRowChanged;
             
-            private DT_SoftwareRowChangeEventHandler dy;
+            private DT_SoftwareRowChangeEventHandler dtSoftwareRowDeleting;
             
-            private DT_SoftwareRowChangeEventHandler dz;
+            private DT_SoftwareRowChangeEventHandler dtSoftwareRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             public DT_SoftwareDataTable() {
@@ -3489,37 +3489,37 @@ namespace AmazonSh.データセット {
             
             public event DT_MerchantUsedRowChangeEventHandler DT_MerchantUsedRowChanging {
                 add {
-                    this.ee += value;
+                    this.dtMerchantUsedRowChanging += value;
                 }
                 remove {
-                    this.ee -= value;
+                    this.dtMerchantUsedRowChanging -= value;
                 }
             }
             
             public event DT_MerchantUsedRowChangeEventHandler DT_MerchantUsedRowChanged {
                 add {
-                    this.ef += value;
+                    this.dtMerchantUsedRowChanged += value;
                 }
                 remove {
-                    this.ef -= value;
+                    this.dtMerchantUsedRowChanged -= value;
                 }
             }
             
             public event DT_MerchantUsedRowChangeEventHandler DT_MerchantUsedRowDeleting {
                 add {
-                    this.eg += value;
+                    this.dtMerchantUsedRowDeleting += value;
                 }
                 remove {
-                    this.eg -= value;
+                    this.dtMerchantUsedRowDeleting -= value;
                 }
             }
             
             public event DT_MerchantUsedRowChangeEventHandler DT_MerchantUsedRowDeleted {
                 add {
-                    this.eh += value;
+                    this.dtMerchantUsedRowDeleted += value;
                 }
                 remove {
-                    this.eh -= value;
+                    this.dtMerchantUsedRowDeleted -= value;
                 }
             }
             
@@ -3619,32 +3619,32 @@ namespace AmazonSh.データセット {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.ef != null)) {
-                    this.ef(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
+                if ((this.dtMerchantUsedRowChanged != null)) {
+                    this.dtMerchantUsedRowChanged(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ee != null)) {
-                    this.ee(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
+                if ((this.dtMerchantUsedRowChanging != null)) {
+                    this.dtMerchantUsedRowChanging(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.eh != null)) {
-                    this.eh(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
+                if ((this.dtMerchantUsedRowDeleted != null)) {
+                    this.dtMerchantUsedRowDeleted(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.eg != null)) {
-                    this.eg(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
+                if ((this.dtMerchantUsedRowDeleting != null)) {
+                    this.dtMerchantUsedRowDeleting(this, new DT_MerchantUsedRowChangeEvent(((DT_MerchantUsedRow)(e.Row)), e.Action));
                 }
             }
             

@@ -103,9 +103,9 @@ namespace AmazonSh.データセット
 				base.OnRowChanged(e);
 				// The handler field is null when nobody has subscribed, so the typed event is
 				// raised only when at least one listener exists.
-				if ((this.dg != null))
+				if ((this.dtElectronicsRowChanged != null))
 				{
-					this.dg(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
+					this.dtElectronicsRowChanged(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
 				}
 			}
 			
@@ -115,9 +115,9 @@ namespace AmazonSh.データセット
 				// Changing handlers run before the change is committed. An exception thrown by a
 				// subscriber here propagates out of the row operation that triggered it.
 				base.OnRowChanging(e);
-				if ((this.df != null))
+				if ((this.dtElectronicsRowChanging != null))
 				{
-					this.df(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
+					this.dtElectronicsRowChanging(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
 				}
 			}
 			
@@ -127,9 +127,9 @@ namespace AmazonSh.データセット
 				// By the time Deleted fires, the row is in the Deleted state. Reading its current
 				// values from a handler throws unless the original version is requested.
 				base.OnRowDeleted(e);
-				if ((this.di != null))
+				if ((this.dtElectronicsRowDeleted != null))
 				{
-					this.di(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
+					this.dtElectronicsRowDeleted(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
 				}
 			}
 			
@@ -137,9 +137,9 @@ namespace AmazonSh.データセット
 			protected override void OnRowDeleting(DataRowChangeEventArgs e)
 			{
 				base.OnRowDeleting(e);
-				if ((this.dh != null))
+				if ((this.dtElectronicsRowDeleting != null))
 				{
-					this.dh(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
+					this.dtElectronicsRowDeleting(this, new DT_ElectronicsRowChangeEvent(((DT_ElectronicsRow)(e.Row)), e.Action));
 				}
 			}
 			
@@ -573,13 +573,13 @@ namespace AmazonSh.データセット
 			/// There is one field for each of the four Kitchen row events, following the same
 			/// pattern as the error log table.
 			/// </summary>
-			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dn;
+			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dtKitchenRowChanging;
 			
-			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dp;
+			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dtKitchenRowChanged;
 			
-			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dq;
+			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dtKitchenRowDeleting;
 			
-			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dr;
+			private global::AmazonSh.データセット.ItemDataSet.DT_KitchenRowChangeEventHandler dtKitchenRowDeleted;
 			
 			[global::System.Diagnostics.DebuggerNonUserCode()]
 			public DT_KitchenDataTable()
@@ -802,12 +802,12 @@ namespace AmazonSh.データセット
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.dn = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dn, value)));
+					this.dtKitchenRowChanging = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dtKitchenRowChanging, value)));
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.dn = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dn, value)));
+					this.dtKitchenRowChanging = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dtKitchenRowChanging, value)));
 				}
 			}
 			
@@ -816,12 +816,12 @@ namespace AmazonSh.データセット
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.dp = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dp, value)));
+					this.dtKitchenRowChanged = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dtKitchenRowChanged, value)));
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.dp = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dp, value)));
+					this.dtKitchenRowChanged = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dtKitchenRowChanged, value)));
 				}
 			}
 			
@@ -830,12 +830,12 @@ namespace AmazonSh.データセット
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.dq = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dq, value)));
+					this.dtKitchenRowDeleting = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dtKitchenRowDeleting, value)));
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.dq = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dq, value)));
+					this.dtKitchenRowDeleting = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dtKitchenRowDeleting, value)));
 				}
 			}
 			
@@ -844,12 +844,12 @@ namespace AmazonSh.データセット
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				add
 				{
-					this.dr = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dr, value)));
+					this.dtKitchenRowDeleted = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Combine(this.dtKitchenRowDeleted, value)));
 				}
 				[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 				remove
 				{
-					this.dr = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dr, value)));
+					this.dtKitchenRowDeleted = ((DT_KitchenRowChangeEventHandler)(global::System.Delegate.Remove(this.dtKitchenRowDeleted, value)));
 				}
 			}
 			

@@ -9,37 +9,37 @@ namespace AmazonSh.データセット {
             
             public event DT_SoftwareRowChangeEventHandler DT_SoftwareRowChanging {
                 add {
-                    this.dw += value;
+                    this.dtSoftwareRowChanging += value;
                 }
                 remove {
-                    this.dw -= value;
+                    this.dtSoftwareRowChanging -= value;
                 }
             }
             
             public event DT_SoftwareRowChangeEventHandler DT_SoftwareRowChanged {
                 add {
-                    this.dx += value;
+                    this.dtSoftwareRowChanged += value;
                 }
                 remove {
-                    this.dx -= value;
+                    this.dtSoftwareRowChanged -= value;
                 }
             }
             
             public event DT_SoftwareRowChangeEventHandler DT_SoftwareRowDeleting {
                 add {
-                    this.dy += value;
+                    this.dtSoftwareRowDeleting += value;
                 }
                 remove {
-                    this.dy -= value;
+                    this.dtSoftwareRowDeleting -= value;
                 }
             }
             
             public event DT_SoftwareRowChangeEventHandler DT_SoftwareRowDeleted {
                 add {
-                    this.dz += value;
+                    this.dtSoftwareRowDeleted += value;
                 }
                 remove {
-                    this.dz -= value;
+                    this.dtSoftwareRowDeleted -= value;
                 }
             }
             
@@ -171,32 +171,32 @@ namespace AmazonSh.データセット {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.dx != null)) {
-                    this.dx(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
+                if ((this.dtSoftwareRowChanged != null)) {
+                    this.dtSoftwareRowChanged(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.dw != null)) {
-                    this.dw(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
+                if ((this.dtSoftwareRowChanging != null)) {
+                    this.dtSoftwareRowChanging(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.dz != null)) {
-                    this.dz(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
+                if ((this.dtSoftwareRowDeleted != null)) {
+                    this.dtSoftwareRowDeleted(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.dy != null)) {
-                    this.dy(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
+                if ((this.dtSoftwareRowDeleting != null)) {
+                    this.dtSoftwareRowDeleting(this, new DT_SoftwareRowChangeEvent(((DT_SoftwareRow)(e.Row)), e.Action));
                 }
             }
             
@@ -711,13 +711,13 @@ namespace AmazonSh.データセット {
             
             private global::System.Data.DataColumn column金額;
             
-            private DT_MerchantUsedRowChangeEventHandler ee;
+            private DT_MerchantUsedRowChangeEventHandler dtMerchantUsedRowChanging;
             
-            private DT_MerchantUsedRowChangeEventHandler ef;
+            private DT_MerchantUsedRowChangeEventHandler dtMerchantUsedRowChanged;
             
-            private DT_MerchantUsedRowChangeEventHandler eg;
+            private DT_MerchantUsedRowChangeEventHandler dtMerchantUsedRowDeleting;
             
-            private DT_MerchantUsedRowChangeEventHandler eh;
+            private DT_MerchantUsedRowChangeEventHandler dtMerchantUsedRowDeleted;
         }
     }
 }
