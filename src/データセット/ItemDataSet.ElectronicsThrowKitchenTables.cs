@@ -6,12 +6,7 @@ using System.Xml.Schema;
 using System.Data;
 using System.Collections;
 using System.Collections.Generic;
-using System.ComponentModel.Design;
 using System.Diagnostics;
-using System.Windows.Forms;
-using System.Drawing.Printing;
-using System.Web;
-using System.Web.Services;
 namespace AmazonSh.データセット
 {
 	public partial class ItemDataSet : DataSet
