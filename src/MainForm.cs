@@ -444,18 +444,16 @@ namespace AmazonSh
         private bool mキーワード検索()
         //--------------------------------
         {
-            bool Flag = false;
-
             // A new search always restarts at page 1. After the call gStartPage points at the
             // first page not yet fetched, e.g. 1 + 3 = 4 with PageCount 3.
             gStartPage = 1;
             int EndPage = gStartPage + gPageSu;
 
-            Flag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
+            bool CanselFlag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
 
             gStartPage += gPageSu;
 
-            return Flag;
+            return CanselFlag;
         }//10510
 
 
@@ -465,19 +463,17 @@ namespace AmazonSh
         private bool mキーワード検索次へ()
         //--------------------------------
         {
-            bool Flag = false;
-
             // This continues from where the previous call left gStartPage. With PageCount 3 the
             // second fetch asks for pages 4 to 7 (exclusive) and shows 4 and 6.
             int EndPage = gStartPage + gPageSu;
 
-            Flag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
+            bool CanselFlag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
 
             // gStartPage advances even if the user cancelled the dialog. After a cancel, 次へ is
             // disabled, so only 検索 can run next, and it resets the page to 1.
             gStartPage += gPageSu;
 
-            return Flag;
+            return CanselFlag;
         }//10510
 
 
@@ -501,19 +497,19 @@ namespace AmazonSh
             //-----------------------------
             //ReqForm
             //-----------------------------
-            AmazonSh.クラス.ReqForm ReqForm2 = new AmazonSh.クラス.ReqForm();
+            AmazonSh.クラス.ReqForm ReqForm_ = new AmazonSh.クラス.ReqForm();
 
-            ReqForm2.Set_ItemSearchRequest = pReq;
-            ReqForm2.Set_ItemSearchStartPage = pStartPage;
-            ReqForm2.Set_ItemSearchEndPage = pEndPage;
-            ReqForm2.Set_ItemSearchRequestRun = true;
+            ReqForm_.Set_ItemSearchRequest = pReq;
+            ReqForm_.Set_ItemSearchStartPage = pStartPage;
+            ReqForm_.Set_ItemSearchEndPage = pEndPage;
+            ReqForm_.Set_ItemSearchRequestRun = true;
 
-            ReqForm2.ShowDialog();
+            ReqForm_.ShowDialog();
 
-            if (ReqForm2.Get_Cansel == false)
+            if (ReqForm_.Get_Cansel == false)
             {
                 //検索結果 DataSet取得
-                gItemDataSet = ReqForm2.Get_ItemDataSet;
+                gItemDataSet = ReqForm_.Get_ItemDataSet;
                 Application.DoEvents();//ユーザー操作を優先させる
             }
             else
@@ -521,7 +517,7 @@ namespace AmazonSh
                 iCanselFlag = true;
             }
 
-            ReqForm2.Dispose();
+            ReqForm_.Dispose();
 
             return iCanselFlag;
 
@@ -647,8 +643,6 @@ namespace AmazonSh
         private void button_検索_Click(object sender, EventArgs e)
         //--------------------------------
         {
-            bool CanselFlag = false;
-
             //current close!
             button_検索.Focus();
             // Both buttons are disabled before the modal request dialog opens, so Enter from the
@@ -671,7 +665,7 @@ namespace AmazonSh
             // The return value is true when the user cancelled the request dialog, so false here
             // means results arrived. Whichever search panel is active supplies the request above;
             // a keyword search and a browse search both go through the same paging path.
-            CanselFlag = mキーワード検索();
+            bool CanselFlag = mキーワード検索();
 
             //query_1
             if (CanselFlag == false)
@@ -713,8 +707,6 @@ namespace AmazonSh
         private void button_次へ_Click(object sender, EventArgs e)
         //--------------------------------
         {
-            bool CanselFlag = false;
-
             //current close!
             button_次へ.Focus();
             button_検索.Enabled = false;
@@ -722,7 +714,7 @@ namespace AmazonSh
 
             toolStripStatusLabel_webconnect.Text = "web connect...";
 
-            CanselFlag = mキーワード検索次へ();
+            bool CanselFlag = mキーワード検索次へ();
 
             //query_1
             if (CanselFlag == false)
@@ -904,11 +896,11 @@ namespace AmazonSh
         private void button_ヘルプ_Click(object sender, EventArgs e)
         //--------------------------------
         {
-            string iU = "http://help.example/soft/AmazonSh4_3/index.htm";
+            string HelpURL = "http://help.example/soft/AmazonSh4_3/index.htm";
             // A failure to open the help page is ignored.
             try
             {
-                System.Diagnostics.Process.Start(iU);
+                System.Diagnostics.Process.Start(HelpURL);
             }
             catch { }
         }
