@@ -316,7 +316,7 @@ namespace AmazonSh.amazon
                     Condition = o.GetAttribute("condition"),
                     ConditionNote = o.GetAttribute("note")
                 };
-                XmlElement s = mItemsOf("seller").FirstOrDefault(x => x.GetAttribute("id") == o.GetAttribute("seller"));
+                XmlElement s = mElements("seller").FirstOrDefault(x => x.GetAttribute("id") == o.GetAttribute("seller"));
                 if (s != null)
                     offer.Seller = new Seller
                     {
@@ -356,14 +356,14 @@ namespace AmazonSh.amazon
             gDoc.Load(CatalogueFile);
         }
 
-        private IEnumerable<XmlElement> mItemsOf(string pName)
+        private IEnumerable<XmlElement> mElements(string pName)
         {
             return gDoc.GetElementsByTagName(pName).Cast<XmlElement>();
         }
 
         private IEnumerable<XmlElement> mItems()
         {
-            return mItemsOf("item");
+            return mElements("item");
         }
 
         private XmlElement mFind(string pASIN)
@@ -373,7 +373,7 @@ namespace AmazonSh.amazon
 
         private XmlElement mNode(string pId)
         {
-            return mItemsOf("node").FirstOrDefault(n => n.GetAttribute("id") == pId);
+            return mElements("node").FirstOrDefault(n => n.GetAttribute("id") == pId);
         }
 
         private IEnumerable<string> mNodeAndBelow(string pId)
