@@ -38,14 +38,14 @@ namespace AmazonSh.クラス {
                 // ---------------------------------- //
                 // SimilarityLookupRequestを作成する。//
                 // ---------------------------------- //
-                amazon.SimilarityLookupRequest itemSearch = new amazon.SimilarityLookupRequest() {
+                amazon.SimilarityLookupRequest similarityLookupRequest = new amazon.SimilarityLookupRequest() {
                     ResponseGroup = new String[] { "ItemAttributes", "SalesRank", "Images", "OfferFull" },
                     ItemId = new String[] { pASIN },
                     SimilarityType = amazon.SimilarityLookupRequestSimilarityType.Intersection
                 };
 
                 // SimilarityLookup
-                mSimilarityLookup(pASIN, itemSearch);
+                mSimilarityLookup(pASIN, similarityLookupRequest);
             }
             catch (Exception Ex) {
                 // Errors go into DT_Throw of the returned dataset, so the caller must check that
@@ -67,11 +67,8 @@ namespace AmazonSh.クラス {
                     SubscriptionId = "YOUR_SUBSCRIPTION_ID",
                     AssociateTag = gAssociateTag
                 };
-                amazon.SimilarityLookupRequest imilarityLookupRequest = new amazon.SimilarityLookupRequest();
-                // The new request built on the previous line is replaced, so the caller's request
-                // object is what gets sent.
-                imilarityLookupRequest = pSimilarityLookupRequest;
-                similarityLookup.Request = new amazon.SimilarityLookupRequest[] { imilarityLookupRequest };
+                // The caller's request object is what gets sent.
+                similarityLookup.Request = new amazon.SimilarityLookupRequest[] { pSimilarityLookupRequest };
 
                 // 呼び出し
                 amazon.SimilarityLookupResponse similarityLookupResponse = ecs.SimilarityLookup(similarityLookup);
@@ -107,10 +104,8 @@ namespace AmazonSh.クラス {
                 // items
                 foreach (amazon.Items items in pItemsArray) {
                     if (items != null) {
-                        amazon.Item[] itemArray;
-
                         // item
-                        itemArray = items.Item;
+                        amazon.Item[] itemArray = items.Item;
                         if (itemArray != null) {
                             foreach (amazon.Item item in itemArray) {
                                 // The order matters: header, images and offers fill the fields
@@ -156,16 +151,14 @@ namespace AmazonSh.クラス {
             try {
                 // Only image sets with Category "primary" are used; if several exist, the last one
                 // wins.
-                amazon.ItemImageSets[] mItemImageSets = item.ImageSets;
-                if (mItemImageSets != null) {
-                    foreach (amazon.ItemImageSets itemImageSets in mItemImageSets) {
+                amazon.ItemImageSets[] itemImageSetsArray = item.ImageSets;
+                if (itemImageSetsArray != null) {
+                    foreach (amazon.ItemImageSets itemImageSets in itemImageSetsArray) {
                         if (itemImageSets != null) {
-                            amazon.ImageSet[] mImageSet;
-
-                            mImageSet = itemImageSets.ImageSet;
+                            amazon.ImageSet[] imageSetArray = itemImageSets.ImageSet;
                             // The ImageSet array is not null-checked; a null array ends up in the
                             // catch and is logged.
-                            foreach (amazon.ImageSet _ImageSet in mImageSet) {
+                            foreach (amazon.ImageSet _ImageSet in imageSetArray) {
                                 if (_ImageSet.Category == "primary") {
                                     gLargeImage_URL = mLargeImage_URL(_ImageSet);
                                     gMediumImage_URL = mMediumImage_URL(_ImageSet);
@@ -221,20 +214,20 @@ namespace AmazonSh.クラス {
                     // The company column takes Publisher first, then Manufacturer, then Studio.
                     // Later assignments override earlier ones, e.g. Studio "A" with Publisher "B"
                     // gives "B".
-                    string pPublisher = mPublisher(itemAttributes);
-                    string pManufacturer = mManufacturer(itemAttributes);
-                    string pStudio = mStudio(itemAttributes);
+                    string publisher = mPublisher(itemAttributes);
+                    string manufacturer = mManufacturer(itemAttributes);
+                    string studio = mStudio(itemAttributes);
                     // Studio
-                    if (pStudio != String.Empty) {
-                        dr["会社"] = pStudio;
+                    if (studio != String.Empty) {
+                        dr["会社"] = studio;
                     }
                     // Manufacturer
-                    if (pManufacturer != String.Empty) {
-                        dr["会社"] = pManufacturer;
+                    if (manufacturer != String.Empty) {
+                        dr["会社"] = manufacturer;
                     }
                     // Publisher
-                    if (pPublisher != String.Empty) {
-                        dr["会社"] = pPublisher;
+                    if (publisher != String.Empty) {
+                        dr["会社"] = publisher;
                     }
 
                     dr["発売日"] = mReleaseDate(itemAttributes);
@@ -260,33 +253,33 @@ namespace AmazonSh.クラス {
         // <ReleaseDate>2011-10-31</ReleaseDate>
         // public string ReleaseDate {get; set;}
         public string mReleaseDate(amazon.ItemAttributes pItemAttributes) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItemAttributes.ReleaseDate != null) {
-                pValue = pItemAttributes.ReleaseDate;
+                value = pItemAttributes.ReleaseDate;
             }
-            return pValue;
+            return value;
         }
 
         // タイトル
         // <Title>進撃の巨人 (1)</Title>
         // public string Title {get; set;}
         private string mTitle(amazon.ItemAttributes pItemAttributes) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItemAttributes.Title != null) {
-                pValue = pItemAttributes.Title;
+                value = pItemAttributes.Title;
             }
-            return pValue;
+            return value;
         }
 
         // 種別
         // <ProductGroup>Book</ProductGroup>
         // public string ProductGroup {get; set;}
         private string mProductGroup(amazon.ItemAttributes pItemAttributes) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItemAttributes.ProductGroup != null) {
-                pValue = pItemAttributes.ProductGroup;
+                value = pItemAttributes.ProductGroup;
             }
-            return pValue;
+            return value;
         }
 
         // Item クラス
@@ -295,38 +288,38 @@ namespace AmazonSh.クラス {
         // <ASIN>4063819391</ASIN>
         // public string ASIN {get; set;}
         private string mASIN(amazon.Item pItem) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItem.ASIN != null) {
-                pValue = pItem.ASIN;
+                value = pItem.ASIN;
             }
-            return pValue;
+            return value;
         }
         // Sales rank
         // <SalesRank>8715</SalesRank>
         // public string SalesRank {get; set;}
         private int mSalesRank(amazon.Item pItem) {
             // Returns 0 when the rank is missing or not an integer, so 0 also means unknown.
-            int pValue = 0;
+            int value = 0;
             if (pItem.SalesRank != null) {
                 String stValue = pItem.SalesRank;
                 try {
-                    pValue = Int32.Parse(stValue);
+                    value = Int32.Parse(stValue);
                 }
                 catch {
                     // 処理なし
                 }
             }
-            return pValue;
+            return value;
         }
 
         // 商品詳細ページURL
         // public string DetailPageURL {get; set;}
         private string mDetailPageURL(amazon.Item pItem) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItem.DetailPageURL != null) {
-                pValue = pItem.DetailPageURL;
+                value = pItem.DetailPageURL;
             }
-            return pValue;
+            return value;
         }
 
         // ItemAttributes クラス
@@ -335,33 +328,33 @@ namespace AmazonSh.クラス {
         // <Publisher>講談社</Publisher>
         // public string Publisher {get; set;} 
         private string mPublisher(amazon.ItemAttributes pItemAttributes) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItemAttributes.Publisher != null) {
-                pValue = pItemAttributes.Publisher;
+                value = pItemAttributes.Publisher;
             }
-            return pValue;
+            return value;
         }
 
         // Manufacturer
         // <Manufacturer>講談社</Manufacturer>
         // public string Manufacturer { get; set; }
         private string mManufacturer(amazon.ItemAttributes pItemAttributes) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItemAttributes.Manufacturer != null) {
-                pValue = pItemAttributes.Manufacturer;
+                value = pItemAttributes.Manufacturer;
             }
-            return pValue;
+            return value;
         }
 
         // Studio
         // <Studio>トップクラフト</Studio>
         // public string Studio { get; set; }
         private string mStudio(amazon.ItemAttributes pItemAttributes) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pItemAttributes.Studio != null) {
-                pValue = pItemAttributes.Studio;
+                value = pItemAttributes.Studio;
             }
-            return pValue;
+            return value;
         }
 
 
@@ -369,54 +362,54 @@ namespace AmazonSh.クラス {
 
         // LargeImage_URL
         private string mLargeImage_URL(amazon.ImageSet pImageSet) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pImageSet != null) {
                 if (pImageSet.LargeImage != null) {
-                    if (pImageSet.LargeImage.URL != null) { pValue = pImageSet.LargeImage.URL; }
+                    if (pImageSet.LargeImage.URL != null) { value = pImageSet.LargeImage.URL; }
                 }
             }
-            return pValue;
+            return value;
         }
 
         // MediumImage_URL
         private string mMediumImage_URL(amazon.ImageSet pImageSet) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pImageSet != null) {
                 if (pImageSet.MediumImage != null) {
-                    if (pImageSet.MediumImage.URL != null) { pValue = pImageSet.MediumImage.URL; }
+                    if (pImageSet.MediumImage.URL != null) { value = pImageSet.MediumImage.URL; }
                 }
             }
-            return pValue;
+            return value;
         }
 
         // SmallImage_URL
         private string mSmallImage_URL(amazon.ImageSet pImageSet) {
-            string pValue = String.Empty;
+            string value = String.Empty;
             if (pImageSet != null) {
                 if (pImageSet.SmallImage != null) {
-                    if (pImageSet.SmallImage.URL != null) { pValue = pImageSet.SmallImage.URL; }
+                    if (pImageSet.SmallImage.URL != null) { value = pImageSet.SmallImage.URL; }
                 }
             }
-            return pValue;
+            return value;
         }
 
         // Offers クラス
 
         // 価格情報
-        private int mNewPrice(amazon.Offers _Offers) {
+        private int mNewPrice(amazon.Offers pOffers) {
             // Uses the first listing of each offer that has an Availability; the last such offer's
             // price wins. Prices that do not parse leave the previous value, or 0.
-            int pPrice = 0;
-            amazon.Offer[] mOfferArray = _Offers.Offer;
-            if (mOfferArray != null) {
-                foreach (var mOffer in mOfferArray) {
-                    if (mOffer.OfferListing != null && mOffer.OfferListing.Length > 0) {
+            int price = 0;
+            amazon.Offer[] offerArray = pOffers.Offer;
+            if (offerArray != null) {
+                foreach (var offer in offerArray) {
+                    if (offer.OfferListing != null && offer.OfferListing.Length > 0) {
                         // Only OfferListing[0] is read; a listing without Price gives no price.
-                        if (mOffer.OfferListing[0].Availability != null) {
-                            if (mOffer.OfferListing[0].Price != null && mOffer.OfferListing[0].Price.Amount != null) {
-                                string pAmount = mOffer.OfferListing[0].Price.Amount;
+                        if (offer.OfferListing[0].Availability != null) {
+                            if (offer.OfferListing[0].Price != null && offer.OfferListing[0].Price.Amount != null) {
+                                string amount = offer.OfferListing[0].Price.Amount;
                                 try {
-                                    pPrice = Int32.Parse(pAmount);
+                                    price = Int32.Parse(amount);
                                 }
                                 catch {
                                     // 処理なし
@@ -426,25 +419,25 @@ namespace AmazonSh.クラス {
                     }
                 }
             }
-            return pPrice;
+            return price;
         }
 
         // 発送状況
-        private string mAvailability(amazon.Offers _Offers) {
+        private string mAvailability(amazon.Offers pOffers) {
             // Reads the same listings as mNewPrice, so the last offer with an Availability decides
             // this value.
-            string pValue = String.Empty;
-            amazon.Offer[] mOfferArray = _Offers.Offer;
-            if (mOfferArray != null) {
-                foreach (var mOffer in mOfferArray) {
-                    if (mOffer.OfferListing != null && mOffer.OfferListing.Length > 0) {
-                        if (mOffer.OfferListing[0].Availability != null) {
-                            pValue = mOffer.OfferListing[0].Availability;
+            string value = String.Empty;
+            amazon.Offer[] offerArray = pOffers.Offer;
+            if (offerArray != null) {
+                foreach (var offer in offerArray) {
+                    if (offer.OfferListing != null && offer.OfferListing.Length > 0) {
+                        if (offer.OfferListing[0].Availability != null) {
+                            value = offer.OfferListing[0].Availability;
                         }
                     }
                 }
             }
-            return pValue;
+            return value;
         }
 
 
@@ -455,51 +448,51 @@ namespace AmazonSh.クラス {
         private int mLowestUsedPrice(amazon.OfferSummary pOfferSummary) {
             // Returns 0 when there is no used price or the Amount is not an integer, so 0 cannot
             // be told apart from a free item.
-            int pPrice = 0;
+            int price = 0;
             if (pOfferSummary.LowestUsedPrice != null) {
                 if (pOfferSummary.LowestUsedPrice.Amount != null) {
-                    string pAmount = pOfferSummary.LowestUsedPrice.Amount;
+                    string amount = pOfferSummary.LowestUsedPrice.Amount;
                     try {
-                        pPrice = Int32.Parse(pAmount);
+                        price = Int32.Parse(amount);
                     }
                     catch {
                         // 処理なし
                     }
                 }
             }
-            return pPrice;
+            return price;
         }
 
         // TotalNew
         private int mTotalNew(amazon.OfferSummary pOfferSummary) {
             // Counts arrive as strings; any that do not parse become 0.
-            int pTotalNew = 0;
+            int totalNew = 0;
             if (pOfferSummary.TotalNew != null) {
-                String pCount = pOfferSummary.TotalNew;
+                String count = pOfferSummary.TotalNew;
                 try {
-                    pTotalNew = Int32.Parse(pCount);
+                    totalNew = Int32.Parse(count);
                 }
                 catch {
                     // 処理なし
                 }
             }
-            return pTotalNew;
+            return totalNew;
         }
 
         // TotalUsed
         private int mTotalUsed(amazon.OfferSummary pOfferSummary) {
-            int pTotalUsed = 0;
+            int totalUsed = 0;
             if (pOfferSummary.TotalUsed != null) {
-                String pCount = pOfferSummary.TotalUsed;
+                String count = pOfferSummary.TotalUsed;
                 try {
-                    pTotalUsed = Int32.Parse(pCount);
+                    totalUsed = Int32.Parse(count);
                 }
                 catch {
                     // 処理なし
                 }
             }
 
-            return pTotalUsed;
+            return totalUsed;
         }
 
         //mThrow
