@@ -145,7 +145,7 @@ namespace AmazonSh.クラス
             }
 
             // 属性チェック （大項目はレイアウトでまとめる） 
-            private void mAttributesGet(Items[] pItemsArray, int pIdx)
+            private void mAttributesGet(Items[] pItemsArray, int pPage)
             {
                 try
                 {
@@ -155,7 +155,7 @@ namespace AmazonSh.クラス
                         {
                             // Only page 1 adds a DT_TotalPages row. A range that starts above 1
                             // leaves that table empty.
-                            if (pIdx == 1)  // mAttributesGet 1ページのみ
+                            if (pPage == 1)  // mAttributesGet 1ページのみ
                             {
                                 mTotalPages(objItems);
                             }
@@ -449,31 +449,27 @@ namespace AmazonSh.クラス
 
                     newrow["中古数"] = gTotalUsed;
 
-                    // afManufacturer holds the Publisher value and afLabel holds the Manufacturer
-                    // value. Each non-empty value overwrites 会社, so precedence is Publisher, then
+                    // Each non-empty value overwrites 会社, so precedence is Publisher, then
                     // Manufacturer, then Studio. If all three are empty, the column is left unset.
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["会社"] = afStudio;
+                        newrow["会社"] = studio;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["会社"] = afLabel;
+                        newrow["会社"] = manufacturer;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["会社"] = afManufacturer;
+                        newrow["会社"] = publisher;
                     }
 
                     newrow["発売日"] = mReleaseDate(pItemAttributes);
@@ -512,28 +508,25 @@ namespace AmazonSh.クラス
 
                     // Same overwrite order as Blended: a non-empty Publisher wins over
                     // Manufacturer, which wins over Studio, for 出版社.
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["出版社"] = afStudio;
+                        newrow["出版社"] = studio;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["出版社"] = afLabel;
+                        newrow["出版社"] = manufacturer;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["出版社"] = afManufacturer;
+                        newrow["出版社"] = publisher;
                     }
 
                     newrow["エディション"] = mBinding(pItemAttributes);
@@ -581,13 +574,12 @@ namespace AmazonSh.クラス
 
                     // Label is preferred. Manufacturer is used only when Label is empty, and レーベル
                     // is always assigned, possibly as an empty string.
-                    string afLabel = string.Empty;
-                    afLabel = mLabel(pItemAttributes);
+                    string label = mLabel(pItemAttributes);
 
-                    if (afLabel == string.Empty)
-                        afLabel = mManufacturer(pItemAttributes);
+                    if (label == string.Empty)
+                        label = mManufacturer(pItemAttributes);
 
-                    newrow["レーベル"] = afLabel;
+                    newrow["レーベル"] = label;
 
                     newrow["メディア"] = mBinding(pItemAttributes);
 
@@ -648,30 +640,27 @@ namespace AmazonSh.クラス
                     newrow["時間"] = mRunningTime(pItemAttributes);
 
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
                     // The checks here run in reverse order to the other tables, so for スタジオ Studio
                     // wins over Manufacturer, which wins over Publisher.
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["スタジオ"] = afManufacturer;
+                        newrow["スタジオ"] = publisher;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["スタジオ"] = afLabel;
+                        newrow["スタジオ"] = manufacturer;
                     }
 
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["スタジオ"] = afStudio;
+                        newrow["スタジオ"] = studio;
                     }
 
                     newrow["SalesRank"] = gSalesRank;
@@ -705,29 +694,26 @@ namespace AmazonSh.クラス
                     newrow["タイトル"] = mTitle(pItemAttributes);
                     newrow["種別"] = mProductGroup(pItemAttributes);
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
                     // Publisher wins over Manufacturer, which wins over Studio, for 発売元.
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["発売元"] = afStudio;
+                        newrow["発売元"] = studio;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["発売元"] = afLabel;
+                        newrow["発売元"] = manufacturer;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["発売元"] = afManufacturer;
+                        newrow["発売元"] = publisher;
                     }
 
                     newrow["機種"] = mPlatform(pItemAttributes);
@@ -773,31 +759,28 @@ namespace AmazonSh.クラス
                     newrow["Model"] = mModel(pItemAttributes);
                     newrow["MPN"] = mMPN(pItemAttributes);
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
-                    // Here the Manufacturer value (afLabel) is checked last, so it wins over
-                    // Publisher, which wins over Studio, for メーカー.
-                    if (afStudio != string.Empty)
+                    // Here the Manufacturer value is checked last, so it wins over Publisher,
+                    // which wins over Studio, for メーカー.
+                    if (studio != string.Empty)
                     {
-                        newrow["メーカー"] = afStudio;
+                        newrow["メーカー"] = studio;
                     }
 
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["メーカー"] = afManufacturer;
+                        newrow["メーカー"] = publisher;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["メーカー"] = afLabel;
+                        newrow["メーカー"] = manufacturer;
                     }
 
                     newrow["ブランド"] = mBrand(pItemAttributes);
@@ -842,30 +825,27 @@ namespace AmazonSh.クラス
 
                     newrow["Model"] = mModel(pItemAttributes);
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
                     // Same precedence as Electronics: Manufacturer, then Publisher, then Studio.
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["メーカー"] = afStudio;
+                        newrow["メーカー"] = studio;
                     }
 
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["メーカー"] = afManufacturer;
+                        newrow["メーカー"] = publisher;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["メーカー"] = afLabel;
+                        newrow["メーカー"] = manufacturer;
                     }
 
                     newrow["ブランド"] = mBrand(pItemAttributes);
@@ -908,30 +888,27 @@ namespace AmazonSh.クラス
                     newrow["タイトル"] = mTitle(pItemAttributes);
                     newrow["種別"] = mProductGroup(pItemAttributes);
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
                     // Same precedence as Electronics: Manufacturer, then Publisher, then Studio.
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["メーカー"] = afStudio;
+                        newrow["メーカー"] = studio;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["メーカー"] = afManufacturer;
+                        newrow["メーカー"] = publisher;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["メーカー"] = afLabel;
+                        newrow["メーカー"] = manufacturer;
                     }
 
                     newrow["新品価格"] = gNewPriceAmount;
@@ -977,30 +954,27 @@ namespace AmazonSh.クラス
                     newrow["タイトル"] = mTitle(pItemAttributes);
                     newrow["種別"] = mProductGroup(pItemAttributes);
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
                     // Same precedence as Electronics: Manufacturer, then Publisher, then Studio.
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["メーカー"] = afStudio;
+                        newrow["メーカー"] = studio;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["メーカー"] = afManufacturer;
+                        newrow["メーカー"] = publisher;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["メーカー"] = afLabel;
+                        newrow["メーカー"] = manufacturer;
                     }
 
                     newrow["Platform"] = mPlatform(pItemAttributes);
@@ -1045,29 +1019,26 @@ namespace AmazonSh.クラス
                     newrow["タイトル"] = mTitle(pItemAttributes);
                     newrow["種別"] = mProductGroup(pItemAttributes);
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
                     // Same precedence as Electronics: Manufacturer, then Publisher, then Studio.
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["メーカー"] = afStudio;
+                        newrow["メーカー"] = studio;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["メーカー"] = afManufacturer;
+                        newrow["メーカー"] = publisher;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["メーカー"] = afLabel;
+                        newrow["メーカー"] = manufacturer;
                     }
 
                     newrow["Model"] = mModel(pItemAttributes);
@@ -1117,28 +1088,25 @@ namespace AmazonSh.クラス
 
                     newrow["中古数"] = gTotalUsed;
 
-                    string afManufacturer = string.Empty;
-                    afManufacturer = mPublisher(pItemAttributes);
+                    string publisher = mPublisher(pItemAttributes);
 
-                    string afLabel = string.Empty;
-                    afLabel = mManufacturer(pItemAttributes);
+                    string manufacturer = mManufacturer(pItemAttributes);
 
-                    string afStudio = string.Empty;
-                    afStudio = mStudio(pItemAttributes);
+                    string studio = mStudio(pItemAttributes);
 
-                    if (afStudio != string.Empty)
+                    if (studio != string.Empty)
                     {
-                        newrow["会社"] = afStudio;
+                        newrow["会社"] = studio;
                     }
 
-                    if (afLabel != string.Empty)
+                    if (manufacturer != string.Empty)
                     {
-                        newrow["会社"] = afLabel;
+                        newrow["会社"] = manufacturer;
                     }
 
-                    if (afManufacturer != string.Empty)
+                    if (publisher != string.Empty)
                     {
-                        newrow["会社"] = afManufacturer;
+                        newrow["会社"] = publisher;
                     }
 
                     newrow["発売日"] = mReleaseDate(pItemAttributes);
@@ -1279,13 +1247,13 @@ namespace AmazonSh.クラス
                 {
                     if (pItem.SalesRank != null)
                     {
-                        string value2 = pItem.SalesRank;
+                        string rank = pItem.SalesRank;
 
                         try
                         {
                             // A rank that is missing or not a plain integer becomes 0. The parse
                             // failure is swallowed and not logged.
-                            value = int.Parse(value2);
+                            value = int.Parse(rank);
                         }
                         catch
                         {
@@ -1337,12 +1305,12 @@ namespace AmazonSh.クラス
             }
 
             // Item - OfferSummary
-            private int mNewPrice(Offers _Offers)
+            private int mNewPrice(Offers pOffers)
             {
                 int value = 0;
                 try
                 {
-                    Offer[] offerArray = _Offers.Offer;
+                    Offer[] offerArray = pOffers.Offer;
 
                     if (offerArray != null)
                     {
@@ -1353,11 +1321,11 @@ namespace AmazonSh.クラス
                                 // Only OfferListing[0] is read; a listing without Price gives no price.
                                 if (objOffer.OfferListing[0].Price != null && objOffer.OfferListing[0].Price.Amount != null)
                                 {
-                                    string value2 = objOffer.OfferListing[0].Price.Amount;
+                                    string amount = objOffer.OfferListing[0].Price.Amount;
 
                                     try
                                     {
-                                        value = int.Parse(value2);
+                                        value = int.Parse(amount);
                                     }
                                     catch
                                     {
@@ -1379,12 +1347,12 @@ namespace AmazonSh.クラス
             /// The last offer's first listing supplies the availability text, matching the order
             /// used in mNewPrice.
             /// </summary>
-            private string mAvailability(Offers _Offers)
+            private string mAvailability(Offers pOffers)
             {
                 string value = string.Empty;
                 try
                 {
-                    Offer[] offerArray = _Offers.Offer;
+                    Offer[] offerArray = pOffers.Offer;
 
                     if (offerArray != null)
                     {
@@ -1420,11 +1388,11 @@ namespace AmazonSh.クラス
                     {
                         if (pOfferSummary.LowestNewPrice.Amount != null)
                         {
-                            string value2 = pOfferSummary.LowestNewPrice.Amount;
+                            string amount = pOfferSummary.LowestNewPrice.Amount;
 
                             try
                             {
-                                value = int.Parse(value2);
+                                value = int.Parse(amount);
                             }
                             catch
                             {
@@ -1449,11 +1417,11 @@ namespace AmazonSh.クラス
                     {
                         if (pOfferSummary.LowestUsedPrice.Amount != null)
                         {
-                            string value2 = pOfferSummary.LowestUsedPrice.Amount;
+                            string amount = pOfferSummary.LowestUsedPrice.Amount;
 
                             try
                             {
-                                value = int.Parse(value2);
+                                value = int.Parse(amount);
                             }
                             catch
                             {
@@ -1479,11 +1447,11 @@ namespace AmazonSh.クラス
                 {
                     if (pOfferSummary.TotalNew != null)
                     {
-                        string value2 = pOfferSummary.TotalNew;
+                        string count = pOfferSummary.TotalNew;
 
                         try
                         {
-                            value = int.Parse(value2);
+                            value = int.Parse(count);
                         }
                         catch
                         {
@@ -1505,11 +1473,11 @@ namespace AmazonSh.クラス
                 {
                     if (pOfferSummary.TotalUsed != null)
                     {
-                        string value2 = pOfferSummary.TotalUsed;
+                        string count = pOfferSummary.TotalUsed;
 
                         try
                         {
-                            value = int.Parse(value2);
+                            value = int.Parse(count);
                         }
                         catch
                         {
@@ -1649,25 +1617,25 @@ namespace AmazonSh.クラス
 
                         if (_Author != null)
                         {
-                            string value2 = string.Empty;
+                            string authors = string.Empty;
 
                             // Joins multiple values with "/". For example, {"A","B","C"} becomes
                             // "A/B/C", and an empty array gives an empty string.
                             foreach (string _CharA in _Author)
                             {
-                                if (value2 == string.Empty)
+                                if (authors == string.Empty)
                                 {
-                                    value2 = _CharA;
+                                    authors = _CharA;
                                 }
                                 else
                                 {
-                                    value2 = value2 + "/" + _CharA;
+                                    authors = authors + "/" + _CharA;
                                 }
                             }
 
-                            if (value2 != string.Empty)
+                            if (authors != string.Empty)
                             {
-                                value = value2;
+                                value = authors;
                             }
                         }
                     }
@@ -1753,23 +1721,23 @@ namespace AmazonSh.クラス
 
                         if (_Artist != null)
                         {
-                            string value2 = string.Empty;
+                            string artists = string.Empty;
 
                             foreach (string _CharA in _Artist)
                             {
-                                if (value2 == string.Empty)
+                                if (artists == string.Empty)
                                 {
-                                    value2 = _CharA;
+                                    artists = _CharA;
                                 }
                                 else
                                 {
-                                    value2 = value2 + "/" + _CharA;
+                                    artists = artists + "/" + _CharA;
                                 }
                             }
 
-                            if (value2 != string.Empty)
+                            if (artists != string.Empty)
                             {
-                                value = value2;
+                                value = artists;
                             }
                         }
                     }
@@ -1897,7 +1865,7 @@ namespace AmazonSh.クラス
             private string mActor(ItemAttributes pItemAttributes)
             {
                 string value = string.Empty;
-                string value2 = string.Empty;
+                string actors = string.Empty;
                 try
                 {
                     if (pItemAttributes.Actor != null)
@@ -1906,19 +1874,19 @@ namespace AmazonSh.クラス
 
                         foreach (string _CharA in _Actor)
                         {
-                            if (value2 == string.Empty)
+                            if (actors == string.Empty)
                             {
-                                value2 = _CharA;
+                                actors = _CharA;
                             }
                             else
                             {
-                                value2 = value2 + "/" + _CharA;
+                                actors = actors + "/" + _CharA;
                             }
                         }
 
-                        if (value2 != string.Empty)
+                        if (actors != string.Empty)
                         {
-                            return value2;
+                            return actors;
                         }
                     }
                 }
@@ -1927,7 +1895,7 @@ namespace AmazonSh.クラス
                     mThrow("ItemSearch-mActor1", E.Message.ToString());
                 }
 
-                string value3 = string.Empty;
+                string creators = string.Empty;
                 try
                 {
                     if (pItemAttributes.Creator != null)
@@ -1942,21 +1910,21 @@ namespace AmazonSh.クラス
                                 // actor.
                                 if (_CreatorA.Role.IndexOf("出演") != -1)
                                 {
-                                    if (value3 == string.Empty)
+                                    if (creators == string.Empty)
                                     {
-                                        value3 = _CreatorA.Value;
+                                        creators = _CreatorA.Value;
                                     }
                                     else
                                     {
-                                        value3 = value3 + "/" + _CreatorA.Value;
+                                        creators = creators + "/" + _CreatorA.Value;
                                     }
                                 }
                             }
                         }
 
-                        if (value3 != string.Empty)
+                        if (creators != string.Empty)
                         {
-                            return value3;
+                            return creators;
                         }
                     }
                 }
@@ -1980,23 +1948,23 @@ namespace AmazonSh.クラス
 
                         if (_Director != null)
                         {
-                            string value2 = string.Empty;
+                            string directors = string.Empty;
 
                             foreach (string _CharA in _Director)
                             {
-                                if (value2 == string.Empty)
+                                if (directors == string.Empty)
                                 {
-                                    value2 = _CharA;
+                                    directors = _CharA;
                                 }
                                 else
                                 {
-                                    value2 = value2 + "/" + _CharA;
+                                    directors = directors + "/" + _CharA;
                                 }
                             }
 
-                            if (value2 != string.Empty)
+                            if (directors != string.Empty)
                             {
-                                value = value2;
+                                value = directors;
                             }
                         }
                     }
@@ -2021,23 +1989,23 @@ namespace AmazonSh.クラス
 
                         if (_Format != null)
                         {
-                            string value2 = string.Empty;
+                            string formats = string.Empty;
 
                             foreach (string _CharA in _Format)
                             {
-                                if (value2 == string.Empty)
+                                if (formats == string.Empty)
                                 {
-                                    value2 = _CharA;
+                                    formats = _CharA;
                                 }
                                 else
                                 {
-                                    value2 = value2 + "/" + _CharA;
+                                    formats = formats + "/" + _CharA;
                                 }
                             }
 
-                            if (value2 != string.Empty)
+                            if (formats != string.Empty)
                             {
-                                value = value2;
+                                value = formats;
                             }
                         }
                     }
@@ -2058,21 +2026,21 @@ namespace AmazonSh.クラス
             {
                 string value = string.Empty;
 
-                string value2 = string.Empty;
-                string value3 = string.Empty;
+                string time = string.Empty;
+                string units = string.Empty;
                 try
                 {
                     if (pItemAttributes.RunningTime != null)
                     {
                         try
                         {
-                            value2 = pItemAttributes.RunningTime.Value.ToString();
+                            time = pItemAttributes.RunningTime.Value.ToString();
                             if (pItemAttributes.RunningTime.Units != null)
                             {
-                                value3 = pItemAttributes.RunningTime.Units;
+                                units = pItemAttributes.RunningTime.Units;
                             }
 
-                            value = value2 + value3;
+                            value = time + units;
                         }
                         catch
                         {
@@ -2100,23 +2068,23 @@ namespace AmazonSh.クラス
 
                         if (_Platform != null)
                         {
-                            string value2 = string.Empty;
+                            string platforms = string.Empty;
 
                             foreach (string _CharA in _Platform)
                             {
-                                if (value2 == string.Empty)
+                                if (platforms == string.Empty)
                                 {
-                                    value2 = _CharA;
+                                    platforms = _CharA;
                                 }
                                 else
                                 {
-                                    value2 = value2 + "/" + _CharA;
+                                    platforms = platforms + "/" + _CharA;
                                 }
                             }
 
-                            if (value2 != string.Empty)
+                            if (platforms != string.Empty)
                             {
-                                value = value2;
+                                value = platforms;
                             }
                         }
                     }
@@ -2211,8 +2179,8 @@ namespace AmazonSh.クラス
 
                 try
                 {
-                    int value2 = 0;
-                    string value3 = string.Empty;
+                    int age = 0;
+                    string unit = string.Empty;
 
                     if (pItemAttributes.ManufacturerMinimumAge != null)
                     {
@@ -2221,19 +2189,19 @@ namespace AmazonSh.クラス
                         {
                             if (pItemAttributes.ManufacturerMinimumAge.Value <= 12)
                             {
-                                value2 = (int)pItemAttributes.ManufacturerMinimumAge.Value;
-                                value3 = "ヶ月から";
+                                age = (int)pItemAttributes.ManufacturerMinimumAge.Value;
+                                unit = "ヶ月から";
                             }
                             else
                             {
                                 // The cast applies before the division, so the division is integer
                                 // division and 23 months becomes 1 year.
-                                value2 = (int)pItemAttributes.ManufacturerMinimumAge.Value / 12;
-                                value3 = "才から";
+                                age = (int)pItemAttributes.ManufacturerMinimumAge.Value / 12;
+                                unit = "才から";
                             }
                         }
 
-                        value = value2 + value3;
+                        value = age + unit;
                     }
                 }
                 catch (Exception E)
@@ -2254,8 +2222,8 @@ namespace AmazonSh.クラス
 
                 try
                 {
-                    int value2 = 0;
-                    string value3 = string.Empty;
+                    int age = 0;
+                    string unit = string.Empty;
 
 
                     if (pItemAttributes.ManufacturerMaximumAge != null)
@@ -2265,17 +2233,17 @@ namespace AmazonSh.クラス
                         {
                             if (pItemAttributes.ManufacturerMaximumAge.Value <= 12)
                             {
-                                value2 = (int)pItemAttributes.ManufacturerMaximumAge.Value;
-                                value3 = "ヶ月";
+                                age = (int)pItemAttributes.ManufacturerMaximumAge.Value;
+                                unit = "ヶ月";
                             }
                             else
                             {
-                                value2 = (int)pItemAttributes.ManufacturerMaximumAge.Value / 12;
-                                value3 = "才";
+                                age = (int)pItemAttributes.ManufacturerMaximumAge.Value / 12;
+                                unit = "才";
                             }
                         }
 
-                        value = value2 + value3;
+                        value = age + unit;
                     }
                 }
                 catch (Exception E)
