@@ -393,7 +393,7 @@ namespace AmazonSh.クラス
 			   ldtColumns.ReadXml(lstrSettingFileName);
 
 			   //Datatableから選択したSearchIndexのデータを削除する
-			   List<int> lastRemoveIndex = new List<int>();
+			   List<int> ListRemoveIndex = new List<int>();
 			   // Only indexes are collected here. Deleting inside this loop would change the row
 			   // count while it is being walked.
 			   for (int i = 0; i < ldtColumns.Rows.Count; i++)
@@ -401,16 +401,16 @@ namespace AmazonSh.クラス
 				   string lstrSearchIndex = ldtColumns.Rows[i]["SearchIndex"].ToString();
 				   if (pSearchIndex == lstrSearchIndex)
 				   {
-					   lastRemoveIndex.Add(i);
+					   ListRemoveIndex.Add(i);
 				   }
 			   }
 			   // Rows are deleted from the highest index down, so each Delete cannot shift the
 			   // positions of rows still waiting to be deleted. This matters only if Delete takes
 			   // rows out at once. If it only marks them, the order makes no difference.
-			   lastRemoveIndex.Reverse();
-			   for (int i = 0; i < lastRemoveIndex.Count; i++)
+			   ListRemoveIndex.Reverse();
+			   for (int i = 0; i < ListRemoveIndex.Count; i++)
 			   {
-				   ldtColumns.Rows[lastRemoveIndex[i]].Delete();
+				   ldtColumns.Rows[ListRemoveIndex[i]].Delete();
 			   }
 
 			   //表示順序に並び替える
@@ -542,7 +542,7 @@ namespace AmazonSh.クラス
 		   /// </summary>
 		   public string mSettingXmlRead(string pKeyword)
 		   {
-			   string lstrString = string.Empty;
+			   string lstr値 = string.Empty;
 			   データセット.DSParm.DTSettingDataTable lDTSetting =
 					 new データセット.DSParm.DTSettingDataTable();
 			   string lstrSettingPath = System.Windows.Forms.Application.StartupPath + "\\xml";
@@ -554,18 +554,18 @@ namespace AmazonSh.クラス
 				   {
 					   if (lDTSetting.Rows[i]["Key"].ToString() == pKeyword)
 					   {
-						   lstrString = lDTSetting.Rows[i]["値"].ToString();
+						   lstr値 = lDTSetting.Rows[i]["値"].ToString();
 						   break;
 					   }
 				   }
 				   // An empty AssociateTag is swapped for a placeholder, but only when the file
 				   // exists. With no file, the result stays empty.
-				   if (lstrString == string.Empty && pKeyword == "AssociateTag")
+				   if (lstr値 == string.Empty && pKeyword == "AssociateTag")
 				   {
-					   lstrString = "YOUR_ASSOCIATE_TAG";
+					   lstr値 = "YOUR_ASSOCIATE_TAG";
 				   }
 			   }
-			   return lstrString;
+			   return lstr値;
 		   }
 		   /// <summary>
 		   /// Writes the category list only when SearchIndex.xml is missing. The third column maps
@@ -750,7 +750,7 @@ namespace AmazonSh.クラス
 		   /// </summary>
 		   public string[] mKeywordXmlRead(string pKey)
 		   {
-			   List<string> ListRetuen = new List<string>();
+			   List<string> ListReturn = new List<string>();
 			   //initialize
 			   this.gDTKeyword.Clear();
 
@@ -766,16 +766,16 @@ namespace AmazonSh.クラス
 					   string lstr値 = gDTKeyword.Rows[i]["値"].ToString();
 					   if (lstrSearchIndex == pKey)
 					   {
-						   ListRetuen.Add(lstr値);
+						   ListReturn.Add(lstr値);
 					   }
 				   }
 			   }
 
 			   //戻り値を配列にする
-			   lstrReturn = new string[ListRetuen.Count];
-			   for (int i = 0; i < ListRetuen.Count; i++)
+			   lstrReturn = new string[ListReturn.Count];
+			   for (int i = 0; i < ListReturn.Count; i++)
 			   {
-				   lstrReturn[i] = ListRetuen[i];
+				   lstrReturn[i] = ListReturn[i];
 			   }
 
 			   return lstrReturn;
@@ -784,21 +784,21 @@ namespace AmazonSh.クラス
 		   /// Writes every item under the fixed key "Nodekey" to NKeyword.xml. The shared keyword
 		   /// table is cleared first, so rows left from other keyword files are not written here.
 		   /// </summary>
-		   public void mNKeywordXmlWrite(System.Windows.Forms.ComboBox pListComboBox)
+		   public void mNKeywordXmlWrite(System.Windows.Forms.ComboBox pComboBox)
 		   {
 			   gDTKeyword.Clear();
 			   string lstrSettingPath = System.Windows.Forms.Application.StartupPath + "\\xml";
 			   string lstrSettingFileName = lstrSettingPath + "\\NKeyword.xml";
-			   for (int i = 0; i < pListComboBox.Items.Count; i++)
+			   for (int i = 0; i < pComboBox.Items.Count; i++)
 			   {
-				   mDTKeywordNewRow("Nodekey", pListComboBox.Items[i].ToString());
+				   mDTKeywordNewRow("Nodekey", pComboBox.Items[i].ToString());
 			   }
 			   gDTKeyword.WriteXml(lstrSettingFileName);
 		   }
-		   public void mLogTextWrite(string plines)
+		   public void mLogTextWrite(string pLine)
 		   {
 			   //エラーログ(プログラムフォルダのlog.txt)に1行追記する
-			   System.IO.File.AppendAllText(System.Windows.Forms.Application.StartupPath + "\\log.txt", plines + Environment.NewLine);
+			   System.IO.File.AppendAllText(System.Windows.Forms.Application.StartupPath + "\\log.txt", pLine + Environment.NewLine);
 		   }
 	   }
 }
