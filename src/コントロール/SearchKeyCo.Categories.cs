@@ -12,10 +12,7 @@ namespace AmazonSh.コントロール
             System.Windows.Forms.Application.DoEvents();
 
             AmazonSh.クラス.Setting cSetting = new AmazonSh.クラス.Setting();
-            AmazonSh.データセット.DSParm.DTSearchIndexDataTable DTSI = new AmazonSh.データセット.DSParm.DTSearchIndexDataTable();
-
-            // The empty table created above is replaced here; only the returned table is used.
-            DTSI = cSetting.mSearchIndexGet();
+            AmazonSh.データセット.DSParm.DTSearchIndexDataTable DTSI = cSetting.mSearchIndexGet();
 
             this.comboBox_SearchIndex.Items.Clear();
 
@@ -23,8 +20,7 @@ namespace AmazonSh.コントロール
             // column name does not match exactly, and a DBNull cell becomes an empty item.
             for (int i = 0; i < DTSI.Rows.Count; ++i)
             {
-                string nm = DTSI.Rows[i]["SearchIndex名"].ToString();
-                this.comboBox_SearchIndex.Items.Add(nm);
+                this.comboBox_SearchIndex.Items.Add(DTSI.Rows[i]["SearchIndex名"].ToString());
             }
 
             // Selecting index 0 throws ArgumentOutOfRangeException if mSearchIndexGet returned no
@@ -54,7 +50,7 @@ namespace AmazonSh.コントロール
             
             
             //キーワードリスト読込み・ｺﾝﾎﾞﾎﾞｯｸｽﾞにｾｯﾄ
-            mKeywordComboBoxRrad();
+            mKeywordComboBoxRead();
            
             // The index is the category position used throughout, from 0 Blended to 15
             // HealthPersonalCare, matching the tag list in mComplete. gSearchIndexURL needs at

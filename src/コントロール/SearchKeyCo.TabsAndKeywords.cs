@@ -2,9 +2,7 @@ using System;
 using System.Text;
 using System.Windows.Forms;
 using System.Collections.Generic;
-using System.Runtime.InteropServices.ComTypes;
 using AmazonSh.クラス;
-using System.Data.OleDb;
 using AmazonSh.Properties;
 using AmazonSh.amazon;
 
@@ -221,7 +219,7 @@ namespace AmazonSh.コントロール
         /// <summary>
         /// 検索キーワードのコンボボックスを作成
         /// </summary>
-        private void mKeywordComboBoxRrad()
+        private void mKeywordComboBoxRead()
         {
             // Reloads every category's keyword list from the saved settings.
             Setting st = new Setting();
