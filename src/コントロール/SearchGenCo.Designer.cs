@@ -106,7 +106,7 @@ namespace AmazonSh.コントロール
             this.comboBox_ノードキーワード.Name = "comboBox_ノードキーワード";
             this.comboBox_ノードキーワード.Size = new System.Drawing.Size(226, 26);
             this.comboBox_ノードキーワード.TabIndex = 3;
-            this.comboBox_ノードキーワード.SelectedIndexChanged += new System.EventHandler(this.mComboBox_SearchIndex_SelectedIndexChanged);
+            this.comboBox_ノードキーワード.SelectedIndexChanged += new System.EventHandler(this.mComboBox_SelectedIndexChanged);
             this.comboBox_ノードキーワード.TextChanged += new System.EventHandler(this.mTextChanged);
             this.comboBox_ノードキーワード.KeyDown += new System.Windows.Forms.KeyEventHandler(this.mエンター_KeyDown);
             // 

@@ -107,8 +107,8 @@ namespace AmazonSh.コントロール
             }
         }
 
-        // mComboBox_SearchIndex_SelectedIndexChanged
-        private void mComboBox_SearchIndex_SelectedIndexChanged(object sender, EventArgs e) {
+        // mComboBox_SelectedIndexChanged
+        private void mComboBox_SelectedIndexChanged(object sender, EventArgs e) {
             aSearchGenCo検索ボタン初期化(sender, e);
         }
 
@@ -124,7 +124,7 @@ namespace AmazonSh.コントロール
             mTopNodeタイトルSet();
 
             // キーワード
-            mKeywordComboBoxRrad();
+            mKeywordComboBoxRead();
         }
 
         // トップノードのタイトルSet → comboBox_ノードタイトル
@@ -133,8 +133,8 @@ namespace AmazonSh.コントロール
             for (int pX = 0; pX < gTopNode.Rows.Count; pX++) {
                 string pValue = gTopNode.Rows[pX]["ノードタイトル"].ToString();
 
-                int pCount = comboBox_ノードタイトル.Items.IndexOf(pValue);
-                if (pCount == -1) {
+                int pIndex = comboBox_ノードタイトル.Items.IndexOf(pValue);
+                if (pIndex == -1) {
                     comboBox_ノードタイトル.Items.Add(pValue);
                 }
                 // This runs inside the loop and fires SelectedIndexChanged, which rebuilds the
@@ -162,7 +162,7 @@ namespace AmazonSh.コントロール
         }
 
         // キーワードComboBoxセット
-        private void mKeywordComboBoxRrad() {
+        private void mKeywordComboBoxRead() {
             クラス.Setting pSetting = new クラス.Setting();
             comboBox_ノードキーワード.Items.Clear();
             comboBox_ノードキーワード.Items.AddRange(pSetting.mKeywordXmlRead("Nodekey"));
@@ -180,8 +180,7 @@ namespace AmazonSh.コントロール
 
         // ノードタイトルの選択
         private void comboBox_ノードタイトル_SelectedIndexChanged(object sender, EventArgs e) {
-            string pNodeタイトル = comboBox_ノードタイトル.Text;
-            mTopNodeSet(pNodeタイトル);
+            mTopNodeSet(comboBox_ノードタイトル.Text);
 
             aSearchGenCo検索ボタン初期化(sender, e);
         }
@@ -213,11 +212,9 @@ namespace AmazonSh.コントロール
             this.gTopNodeSearchIndex = this.TopNodeSearchIndexGet(pNode.FullPath);
 
             // 選択したControlの下位ノードを取得
-            TreeNode pSenderNode = pNode as TreeNode;
-            int pX = pSenderNode.Nodes.Count;
             // Children are fetched only once per node, on first select. A node the lookup returns
             // nothing for is fetched again each time.
-            if (pX == 0) {
+            if (pNode.Nodes.Count == 0) {
                 // データセットをクリアーにする
                 gBrowseNodeGet.Clear();
 
@@ -230,7 +227,7 @@ namespace AmazonSh.コントロール
                     string lName = gBrowseNodeGet.Rows[pY]["ノード名"].ToString();
                     // The node ID becomes the TreeNode key (Name), which mTreeView_AfterSelect
                     // reads back as gSelectNodeId.
-                    pSenderNode.Nodes.Add(lId, lName);
+                    pNode.Nodes.Add(lId, lName);
                 }
             }
         }
@@ -247,18 +244,17 @@ namespace AmazonSh.コントロール
         // TopNodeでのSearchIndexを取得する。
         private string TopNodeSearchIndexGet(string NodeFullPath) {
             string pValue = String.Empty;
-            string ctlName;
+            string pNodeName;
 
-            string sName = NodeFullPath;
-            // FullPath uses the TreeView's default "\" separator, so nName[0] is the top node's
-            // text, which is matched against ノード名.
-            string[] nName = sName.Split('\\');
+            // FullPath uses the TreeView's default "\" separator, so pPathNames[0] is the top
+            // node's text, which is matched against ノード名.
+            string[] pPathNames = NodeFullPath.Split('\\');
 
             for (int pY = 0; pY < gTopNode.Rows.Count; pY++) {
-                ctlName = gTopNode.Rows[pY]["ノード名"].ToString();
+                pNodeName = gTopNode.Rows[pY]["ノード名"].ToString();
                 // If several top rows share that name, the last one's SearchIndex is used; no
                 // match gives an empty string.
-                if (nName[0] == ctlName) {
+                if (pPathNames[0] == pNodeName) {
                     pValue = gTopNode.Rows[pY]["SearchIndex"].ToString();
                 }
             }
