@@ -204,7 +204,7 @@ namespace AmazonSh.コントロール {
             this.toolStripButton_画像一括.Name = "toolStripButton_画像一括";
             this.toolStripButton_画像一括.Size = new System.Drawing.Size(76, 28);
             this.toolStripButton_画像一括.Text = "画像一覧";
-            this.toolStripButton_画像一括.Click += new System.EventHandler(this.toolStripButton1_Click);
+            this.toolStripButton_画像一括.Click += new System.EventHandler(this.toolStripButton_画像一括_Click);
             // 
             // panel2
             // 

@@ -145,7 +145,7 @@ namespace AmazonSh.コントロール
 		{
 			set
 			{
-				mmItemDsセット(value);
+				mItemDsセット(value);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace AmazonSh.コントロール
             mComplete();
         }
 
-		private void mmItemDsセット(AmazonSh.データセット.ItemDataSet pParmDs)
+		private void mItemDsセット(AmazonSh.データセット.ItemDataSet pParmDs)
 		{
 			mItemDs設定(pParmDs);
 			// The result buttons are enabled only while at least one DT_TotalPages row has been
@@ -245,7 +245,7 @@ namespace AmazonSh.コントロール
             mToolStripButton_HtmTxt出力_Click(sender, e);
         }
 
-        private void toolStripButton1_Click(object sender, EventArgs e)
+        private void toolStripButton_画像一括_Click(object sender, EventArgs e)
         {
             if (bindingSource1.Count == 0 ||
                 bindingSource1.DataMember == string.Empty)
@@ -405,7 +405,6 @@ namespace AmazonSh.コントロール
             DataRowView vDataRowView = (DataRowView)bindingSource1.Current;
             string lTitle = vDataRowView.Row["タイトル"].ToString();
             string lASIN  = vDataRowView.Row["ASIN"].ToString();
-            string lTo2 = string.Empty;
             string lExtension = System.IO.Path.GetExtension(toolStripComboBox_スタイルシート.Text);
 
             string lName = lASIN + "_" + lTitle;
@@ -431,8 +430,8 @@ namespace AmazonSh.コントロール
                 File.Copy(lFrom, lTo, true);
             }
 
-            string lForm = lStartPath + @"\temp";
-            string lPathFrom = lForm + @"\" + lASIN + "_QR.gif";
+            string lTempPath = lStartPath + @"\temp";
+            string lPathFrom = lTempPath + @"\" + lASIN + "_QR.gif";
             string lPathTo = lSetting.mSettingXmlRead("OutStyleseetPath") + @"\" + lASIN + "_QR.gif";
             // The QR image is optional. A missing file or failed copy is ignored.
             try
@@ -711,19 +710,16 @@ namespace AmazonSh.コントロール
 					string lLeftRight = gDTColumns.Rows[i]["LeftRight"].ToString();
 					string lformat = gDTColumns.Rows[i]["Format"].ToString();
 
-                    DataGridViewLinkColumn lLinkC = new DataGridViewLinkColumn();
-                    DataGridViewTextBoxColumn lTextBox = new DataGridViewTextBoxColumn();
-
                     // Only the exact string "true" makes a link column. Anything else, including
                     // "True", makes a text column.
                     if (lLinkColumn != "true")
                     {
-                        lTextBox = mTextBoxColumn(lHeaderText, lWidth, lLeftRight, lformat);    //TextBoxColumn
+                        DataGridViewTextBoxColumn lTextBox = mTextBoxColumn(lHeaderText, lWidth, lLeftRight, lformat);    //TextBoxColumn
                         dataGridView1.Columns.Add(lTextBox);
                     }
                     else
                     {
-                        lLinkC = mLinkColumn(lHeaderText, lWidth, lLeftRight, lformat);    //LinkColumn
+                        DataGridViewLinkColumn lLinkC = mLinkColumn(lHeaderText, lWidth, lLeftRight, lformat);    //LinkColumn
                         dataGridView1.Columns.Add(lLinkC);
                     }
                 }
@@ -821,8 +817,7 @@ namespace AmazonSh.コントロール
         private void mStyleseetFileSet(string pSearchIndex)
         {
             Setting lSetting = new Setting();
-            DSParm.DTSearchIndexDataTable lDT = new DSParm.DTSearchIndexDataTable();
-            lDT = lSetting.mSearchIndexGet();               //SearchIndex情報を取得す
+            DSParm.DTSearchIndexDataTable lDT = lSetting.mSearchIndexGet();               //SearchIndex情報を取得す
             toolStripComboBox_スタイルシート.Items.Clear();
             string lDir = Application.StartupPath;
             lDir = lDir + @"\styleseet";
@@ -831,9 +826,9 @@ namespace AmazonSh.コントロール
             // from the styleseet folder itself.
             for (int i = 0; i < lDT.Rows.Count; i++)
             {
-                string lSearchIndex1 = lDT.Rows[i]["SearchIndex"].ToString();
+                string lSearchIndex = lDT.Rows[i]["SearchIndex"].ToString();
                 string lGroupName = lDT.Rows[i]["SearchIndexグループ名"].ToString();
-                if (pSearchIndex == lSearchIndex1)
+                if (pSearchIndex == lSearchIndex)
                 {
                     lSearchIndexGroup = lGroupName;
                 }
@@ -930,8 +925,7 @@ namespace AmazonSh.コントロール
         {
             //列
             DataRowView vDataRowView = (DataRowView)bindingSource1.Current;
-            int lColumnsIndex = e.ColumnIndex;
-            string lName = dataGridView1.Columns[lColumnsIndex].Name;
+            string lName = dataGridView1.Columns[e.ColumnIndex].Name;
 
 			string lUrl = string.Empty;
 
