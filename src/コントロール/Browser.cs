@@ -6,9 +6,7 @@ namespace AmazonSh.コントロール
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Web;
     using System.Windows.Forms;
-    using System.Web.Services.Protocols;
 
     /// <summary>
     /// Tabbed host for eight child views. Tab page order fixes the indexes used throughout: 0
@@ -18,8 +16,8 @@ namespace AmazonSh.コントロール
     /// </summary>
     public class Browser : UserControl
     {
-        private EventHandler ax;
-        private EventHandler ay;
+        private EventHandler gDocumentCompleted;
+        private EventHandler gStatusTextChanged;
 
         #region 外部変数定義
         private DataRowView gDataRowView;
@@ -78,12 +76,12 @@ namespace AmazonSh.コントロール
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ax += value;
+                this.gDocumentCompleted += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ax -= value;
+                this.gDocumentCompleted -= value;
             }
         }
 
@@ -92,12 +90,12 @@ namespace AmazonSh.コントロール
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             add
             {
-                this.ay += value;
+                this.gStatusTextChanged += value;
             }
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             remove
             {
-                this.ay -= value;
+                this.gStatusTextChanged -= value;
             }
         }
         #endregion
@@ -373,9 +371,9 @@ namespace AmazonSh.コントロール
             // Get_WebDocumentTitle see the page that just completed.
             gURL = browserブラウズ1.Get_URL;
             gWebDocumentTitle = browserブラウズ1.Get_WebDocumentTitle;
-            if (this.ax != null)
+            if (this.gDocumentCompleted != null)
             {
-                this.ax(sender, e);
+                this.gDocumentCompleted(sender, e);
             }
         }
 
@@ -383,9 +381,9 @@ namespace AmazonSh.コントロール
         {
             // Cached before raising, for the same reason as the document title and URL.
             gStatusText = browserブラウズ1.Get_StatusText;
-            if (this.ay != null)
+            if (this.gStatusTextChanged != null)
             {
-                this.ay(sender, e);
+                this.gStatusTextChanged(sender, e);
             }
         }
 
@@ -753,25 +751,24 @@ namespace AmazonSh.コントロール
         /// </summary>
         private void mレビュー曲名リクエスト()
         {
-            ItemDataSet gDataSet_Item = new ItemDataSet();
-            ReqForm gReqForm = new ReqForm();
+            ReqForm lReqForm = new ReqForm();
 
             // Asks for review pages 1 through 2, so two pages at most per lookup.
-            gReqForm.Set_ItemLookupReviewsStartPage = 1;
-            gReqForm.Set_ItemLookupReviewsEndPage = 2;
-            gReqForm.Set_ItemLookupReviewsASIN = gDataRowView.Row["ASIN"].ToString();
-            gReqForm.Set_ItemLookupReviewsRun = true;
+            lReqForm.Set_ItemLookupReviewsStartPage = 1;
+            lReqForm.Set_ItemLookupReviewsEndPage = 2;
+            lReqForm.Set_ItemLookupReviewsASIN = gDataRowView.Row["ASIN"].ToString();
+            lReqForm.Set_ItemLookupReviewsRun = true;
 
-            gReqForm.ShowDialog();
+            lReqForm.ShowDialog();
 
-            if (gReqForm.Get_Cansel == false)
+            if (lReqForm.Get_Cansel == false)
             {
-                gDataSet_Item = gReqForm.Get_ItemDataSet;
+                ItemDataSet lDataSet_Item = lReqForm.Get_ItemDataSet;
 
-                gDTTracksDisc = gDataSet_Item.DT_TracksDisc;
-                gDTCustomerReviews = gDataSet_Item.DT_CustomerReviews;
-                gDTTotalCustomerReviews = gDataSet_Item.DT_TotalCustomerReviews;
-                gDTEditorialReview = gDataSet_Item.DT_EditorialReview;
+                gDTTracksDisc = lDataSet_Item.DT_TracksDisc;
+                gDTCustomerReviews = lDataSet_Item.DT_CustomerReviews;
+                gDTTotalCustomerReviews = lDataSet_Item.DT_TotalCustomerReviews;
+                gDTEditorialReview = lDataSet_Item.DT_EditorialReview;
 
                 // When the editorial tab is open but no editorial review came back, jump to the
                 // customer review tab so the user does not land on an empty page. Changing
@@ -782,7 +779,7 @@ namespace AmazonSh.コントロール
                 }
             }
 
-            gReqForm.Dispose();
+            lReqForm.Dispose();
         }
         #endregion
     }
