@@ -241,9 +241,7 @@ namespace AmazonSh.コントロール
             string lStyleseetFilePath = mStyleseetFilePathGet(pSearchIndex);
 
             //テキストファイルを読み込む
-            System.Collections.Generic.List<string> lLines = new System.Collections.Generic.List<string>();
-
-            lLines = mTextRead(lStyleseetFilePath);
+            System.Collections.Generic.List<string> lLines = mTextRead(lStyleseetFilePath);
 
             // A missing template file yields an empty list, and nothing is written or shown.
             if (lLines.Count <= 0)
@@ -258,24 +256,24 @@ namespace AmazonSh.コントロール
                 if (lLines[ii] != string.Empty)
                 {
                     //変数置換
-                    string li = mHtm編集(pSearchIndex, lLines[ii]);
+                    string lEditedLine = mHtm編集(pSearchIndex, lLines[ii]);
                     // The template's placeholder tag is swapped for the user's associate tag after
                     // field substitution, so a tag-like value coming from a product field is
                     // replaced as well.
-                    lLines[ii] = li.Replace("sampletag-22", gUserAssociateTag);
+                    lLines[ii] = lEditedLine.Replace("sampletag-22", gUserAssociateTag);
 
                     //例外変数置換
-                    string lr = mHtm例外(lLines[ii]);
+                    string lMobileLine = mHtm例外(lLines[ii]);
 
                     // mHtm例外 returns an empty string when the line has neither @携帯URL nor @携帯QR,
                     // so the line keeps its field-substituted text; only lines with those markers
                     // are overwritten.
-                    if (lr != string.Empty)
+                    if (lMobileLine != string.Empty)
                     {
                         // The tag is replaced again because the mobile URL inserted here carries
                         // the user's tag, and the line was re-derived from the already substituted
                         // text.
-                        lLines[ii] = lr.Replace("sampletag-22", gUserAssociateTag);
+                        lLines[ii] = lMobileLine.Replace("sampletag-22", gUserAssociateTag);
                     }
                 }
             }
@@ -407,8 +405,6 @@ namespace AmazonSh.コントロール
         //---------------------------------------------
         private string mQrEncode出力(string pURL)
         {
-            string lQR = string.Empty;
-
             //QRファイル名（ASIN + "_QR.gif"）
             string lASIN = gDataRowView.Row["ASIN"].ToString(); 
 
@@ -468,13 +464,11 @@ namespace AmazonSh.コントロール
             QR_Encode.EncodeData(lCorrectionlevel, lSizeType, false, lMaskingType, lPixelPerPixel, lStr, lOutFile, lDeleteKireiWaku, lMarginX, lMarginY);
 
             //Form 表示用パス作成
-            string lFileNmae = System.IO.Path.GetFileName(lFilePath);
+            string lFileName = System.IO.Path.GetFileName(lFilePath);
 
             // Only the file name is returned because the generated page lives in the same temp
             // folder and resolves it relatively.
-            lQR = lFileNmae;
-
-            return lQR;
+            return lFileName;
         }
 
         //---------------------------------------------
