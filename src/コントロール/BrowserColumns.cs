@@ -31,7 +31,7 @@ namespace AmazonSh.コントロール
                     string lHeaderText = lDTColumns.Rows[i]["HeaderText"].ToString();
                     string lWidth = lDTColumns.Rows[i]["Width"].ToString();
                     string lLeftRight = lDTColumns.Rows[i]["LeftRight"].ToString();
-                    string lformat = lDTColumns.Rows[i]["Format"].ToString();
+                    string lFormat = lDTColumns.Rows[i]["Format"].ToString();
 
                     DataGridViewColumn lColumn;
                     if (lLinkColumn != "true")
@@ -64,9 +64,9 @@ namespace AmazonSh.コントロール
                     if (lLeftRight == "Right")
                     {
                         lColumn.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                        if (lformat != "false")
+                        if (lFormat != "false")
                         {
-                            lColumn.DefaultCellStyle.Format = lformat;
+                            lColumn.DefaultCellStyle.Format = lFormat;
                         }
                     }
 

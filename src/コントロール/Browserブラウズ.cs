@@ -136,8 +136,8 @@ namespace AmazonSh.コントロール
 		private void mBrowserホーム()
 		{
 			try {
-				string pURL = "http://www.homepage-host.example/soft/AmazonSh4_3/control/index";
-				mBrowserNavigate(pURL);
+				string lURL = "http://www.homepage-host.example/soft/AmazonSh4_3/control/index";
+				mBrowserNavigate(lURL);
 			} catch {
 			}
 		}
