@@ -449,11 +449,11 @@ namespace AmazonSh
             gStartPage = 1;
             int EndPage = gStartPage + gPageSu;
 
-            bool CanselFlag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
+            bool CancelFlag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
 
             gStartPage += gPageSu;
 
-            return CanselFlag;
+            return CancelFlag;
         }//10510
 
 
@@ -467,13 +467,13 @@ namespace AmazonSh
             // second fetch asks for pages 4 to 7 (exclusive) and shows 4 and 6.
             int EndPage = gStartPage + gPageSu;
 
-            bool CanselFlag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
+            bool CancelFlag = mItemSearch(gItemSearchRequest, gStartPage, EndPage);
 
             // gStartPage advances even if the user cancelled the dialog. After a cancel, 次へ is
             // disabled, so only 検索 can run next, and it resets the page to 1.
             gStartPage += gPageSu;
 
-            return CanselFlag;
+            return CancelFlag;
         }//10510
 
 
@@ -484,8 +484,8 @@ namespace AmazonSh
         //--------------------------------
         {
             // The result is a cancel flag, not a success flag: true only when ReqForm reports
-            // Get_Cansel. On cancel, gItemDataSet keeps the previous result set.
-            bool iCanselFlag = false;
+            // Get_Cancel. On cancel, gItemDataSet keeps the previous result set.
+            bool iCancelFlag = false;
 
             textBox_StartPage.Text = pStartPage.ToString();
 
@@ -506,7 +506,7 @@ namespace AmazonSh
 
             ReqForm_.ShowDialog();
 
-            if (ReqForm_.Get_Cansel == false)
+            if (ReqForm_.Get_Cancel == false)
             {
                 //検索結果 DataSet取得
                 gItemDataSet = ReqForm_.Get_ItemDataSet;
@@ -514,12 +514,12 @@ namespace AmazonSh
             }
             else
             {
-                iCanselFlag = true;
+                iCancelFlag = true;
             }
 
             ReqForm_.Dispose();
 
-            return iCanselFlag;
+            return iCancelFlag;
 
         }
 
@@ -665,10 +665,10 @@ namespace AmazonSh
             // The return value is true when the user cancelled the request dialog, so false here
             // means results arrived. Whichever search panel is active supplies the request above;
             // a keyword search and a browse search both go through the same paging path.
-            bool CanselFlag = mキーワード検索();
+            bool CancelFlag = mキーワード検索();
 
             //query_1
-            if (CanselFlag == false)
+            if (CancelFlag == false)
             {
                 button_検索.Enabled = false;
                 button_次へ.Enabled = true;
@@ -714,10 +714,10 @@ namespace AmazonSh
 
             toolStripStatusLabel_webconnect.Text = "web connect...";
 
-            bool CanselFlag = mキーワード検索次へ();
+            bool CancelFlag = mキーワード検索次へ();
 
             //query_1
-            if (CanselFlag == false)
+            if (CancelFlag == false)
             {
                 button_検索.Enabled = false;
                 button_次へ.Enabled = true;

@@ -140,7 +140,7 @@ namespace AmazonSh.Tests
         }
 
         [Fact]
-        public void CancelledRequestLeavesGetCanselTrue()
+        public void CancelledRequestLeavesGetCancelTrue()
         {
             var lForm = new ReqForm();
             lForm.Set_ItemSearchRequest = new ItemSearchRequest { SearchIndex = "Books", Keywords = HttpUtility.UrlEncode("文庫") };
@@ -149,7 +149,7 @@ namespace AmazonSh.Tests
             lForm.Set_ItemSearchRequestRun = true;
             UI.WhenOpen("ReqForm", f => UI.Click(f, "button_キャンセル"));
             lForm.ShowDialog();
-            Assert.True(lForm.Get_Cansel);
+            Assert.True(lForm.Get_Cancel);
         }
     }
 }

@@ -8,7 +8,7 @@ namespace AmazonSh.クラス
     /// <summary>
     /// カタログへのリクエストを実行する間、ユーザーを待たせるモーダルダイアログ。
     /// Set_…Run で実行するリクエストを決め、ShowDialog で表示されると BackgroundWorker で実行する。
-    /// 終わると DT_Throw のエラーを表示して自分で閉じる。キャンセルされると Get_Cansel が true になる。
+    /// 終わると DT_Throw のエラーを表示して自分で閉じる。キャンセルされると Get_Cancel が true になる。
     /// </summary>
     public class ReqForm : Form
     {
@@ -19,7 +19,7 @@ namespace AmazonSh.クラス
         private int gEndPage;
         private string gASIN = string.Empty;
         private データセット.ItemDataSet gItemDataSet = new データセット.ItemDataSet();
-        private bool gCansel = false;
+        private bool gCancel = false;
         #endregion
 
         #region コントロール定義
@@ -71,7 +71,7 @@ namespace AmazonSh.クラス
         /// <summary>
         /// キャンセルボタンで閉じられたとき true
         /// </summary>
-        public bool Get_Cansel { get { return gCansel; } }
+        public bool Get_Cancel { get { return gCancel; } }
 
         public データセット.ItemDataSet Get_ItemDataSet { get { return gItemDataSet; } }
         #endregion
@@ -85,7 +85,7 @@ namespace AmazonSh.クラス
         private void button_キャンセル_Click(object sender, EventArgs e)
         {
             // 実行中のリクエストは止められないので、結果を捨てて閉じる
-            gCansel = true;
+            gCancel = true;
             this.Close();
         }
 
@@ -97,7 +97,7 @@ namespace AmazonSh.クラス
         private void backgroundWorker1_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // キャンセル後に終わった結果は捨てる
-            if (gCansel)
+            if (gCancel)
             {
                 return;
             }

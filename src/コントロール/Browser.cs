@@ -761,7 +761,7 @@ namespace AmazonSh.コントロール
 
             lReqForm.ShowDialog();
 
-            if (lReqForm.Get_Cansel == false)
+            if (lReqForm.Get_Cancel == false)
             {
                 ItemDataSet lDataSet_Item = lReqForm.Get_ItemDataSet;
 

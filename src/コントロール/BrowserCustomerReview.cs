@@ -131,7 +131,7 @@ namespace AmazonSh.コントロール
 
             lReqForm.ShowDialog();
 
-            if (lReqForm.Get_Cansel == false)
+            if (lReqForm.Get_Cancel == false)
             {
                 foreach (DataRow lRow in lReqForm.Get_ItemDataSet.DT_CustomerReviews.Rows)
                 {

@@ -67,7 +67,7 @@ namespace AmazonSh.コントロール
 
             lReqForm.ShowDialog();
 
-            if (lReqForm.Get_Cansel == false)
+            if (lReqForm.Get_Cancel == false)
             {
                 gDTSimilarity = lReqForm.Get_ItemDataSet.DT_Similarity;
                 dataGridView1.DataSource = gDTSimilarity;

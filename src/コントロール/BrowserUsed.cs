@@ -97,7 +97,7 @@ namespace AmazonSh.コントロール
 
             lReqForm.ShowDialog();
 
-            if (lReqForm.Get_Cansel == false)
+            if (lReqForm.Get_Cancel == false)
             {
                 DataTable lDT = lReqForm.Get_ItemDataSet.DT_MerchantUsed;
                 foreach (DataRow lRow in lDT.Rows)
