@@ -79,6 +79,11 @@ namespace AmazonSh.Tests
             Bind(lGrid, Search(2, 3), "次へ");
             Assert.Equal(12, View(lGrid).Rows.Count);
             Assert.Equal("12", UI.Field<ToolStripTextBox>(lGrid, "toolStripTextBox_取得件数").Text);
+
+            View(lGrid).CurrentCell = View(lGrid).Rows[1].Cells[12];
+            Application.DoEvents();
+            Bind(lGrid, Search(1, 2), "検索");
+            Assert.Equal(10, View(lGrid).Rows.Count);
         }
 
         [Fact]

@@ -901,12 +901,14 @@ namespace AmazonSh.コントロール
             // append rows to the already bound tables.
             if (gFirstNext == "検索")
             {
+                // The grid is unbound while its columns are rebuilt (under Mono a column added to a
+                // bound grid rebinds at once and moves the current cell to a column that is gone),
+                // then bound again so that the new columns find their DataPropertyName in the new
+                // list (Mono resolves them only when DataSource is set).
+                dataGridView1.DataSource = null;
                 mDataGridViewColumnsAdd(gSearchIndex);
                 bindingSource1.DataSource = gItemDs;
                 bindingSource1.DataMember = lDataMember;
-                // The grid is bound again so that the new columns find their DataPropertyName in
-                // the new list (Mono resolves them only when DataSource is set).
-                dataGridView1.DataSource = null;
                 dataGridView1.DataSource = bindingSource1;
 
 			}
